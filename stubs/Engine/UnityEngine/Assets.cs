@@ -1,0 +1,35 @@
+// Stand-in for the Unity engine: asset types. Nothing is drawn or played, so each is a blank
+// placeholder with a name.
+namespace UnityEngine
+{
+    public class Texture2D : Object
+    {
+        public Texture2D(int width, int height)
+        {
+            this.width = width;
+            this.height = height;
+        }
+
+        public int width { get; }
+
+        public int height { get; }
+    }
+
+    public class Sprite : Object
+    {
+        public Texture2D texture { get; private set; }
+
+        public Rect rect { get; private set; }
+
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) =>
+            new Sprite { texture = texture, rect = rect, name = texture.name };
+    }
+
+    public class Material : Object
+    {
+    }
+
+    public class AudioClip : Object
+    {
+    }
+}

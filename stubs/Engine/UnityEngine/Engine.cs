@@ -1,0 +1,93 @@
+// Stand-in for the Unity engine: logging, saved preferences, time, scenes and the script
+// attributes.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public enum LogType { Error, Assert, Warning, Log, Exception }
+
+    public static class Application
+    {
+        public delegate void LogCallback(string condition, string stackTrace, LogType type);
+
+        public static event LogCallback logMessageReceived;
+
+        internal static void Log(LogType type, object message, Object context)
+        {
+            string text = message?.ToString() ?? "Null";
+            Console.Error.WriteLine(context == null ? $"[{type}] {text}" : $"[{type}] {text} ({context.name})");
+            logMessageReceived?.Invoke(text, "", type);
+        }
+    }
+
+    public static class Debug
+    {
+        public static void Log(object message, Object context = null) => Application.Log(LogType.Log, message, context);
+
+        public static void LogWarning(object message, Object context = null) => Application.Log(LogType.Warning, message, context);
+
+        public static void LogError(object message, Object context = null) => Application.Log(LogType.Error, message, context);
+
+        public static void LogException(Exception exception, Object context = null) => Application.Log(LogType.Exception, exception, context);
+    }
+
+    /// <summary>Kept in memory for the run of the player.</summary>
+    public static class PlayerPrefs
+    {
+        private static readonly Dictionary<string, string> values = new Dictionary<string, string>();
+
+        public static void SetString(string key, string value) => values[key] = value;
+
+        public static string GetString(string key, string defaultValue = "") =>
+            values.TryGetValue(key, out var value) ? value : defaultValue;
+
+        public static bool HasKey(string key) => values.ContainsKey(key);
+
+        public static void DeleteAll() => values.Clear();
+
+        public static void Save() { }
+    }
+
+    public static class Time
+    {
+        public static float time { get; internal set; }
+
+        public static float deltaTime { get; internal set; }
+
+        public static int frameCount { get; internal set; }
+    }
+
+    public class SerializeField : Attribute { }
+
+    public class HideInInspector : Attribute { }
+
+    public class CreateAssetMenuAttribute : Attribute
+    {
+        public string menuName { get; set; }
+        public string fileName { get; set; }
+    }
+}
+
+namespace UnityEngine.SceneManagement
+{
+    public struct Scene
+    {
+        public string name { get; internal set; }
+    }
+
+    /// <summary>Scenes are not written; loading one only records it as the active scene.</summary>
+    public static class SceneManager
+    {
+        private static Scene active;
+
+        public static void LoadScene(string sceneName) => active = new Scene { name = sceneName };
+
+        public static Scene GetActiveScene() => active;
+    }
+}
+
+// Only imported: a namespace exists for other assemblies only when a type is declared in it.
+namespace UnityEngine.Assertions { internal class Imported { } }
+
+namespace UnityEngine.Serialization { internal class Imported { } }

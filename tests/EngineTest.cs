@@ -1,0 +1,31 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Each test starts the stand-in engine afresh, since the engine's scene is shared state.</summary>
+public abstract class EngineTest : IDisposable
+{
+    protected EngineTest()
+    {
+        StandInHostLoop.Reset();
+    }
+
+    public void Dispose()
+    {
+        StandInHostLoop.Reset();
+    }
+
+    /// <summary>An inactive root to build a scene under; activate it once its fields are set.</summary>
+    protected static GameObject Scene() => SceneObject("Scene", null, false);
+
+    protected static GameObject SceneObject(string name, GameObject parent, bool active = true, params Type[] components)
+    {
+        var go = new GameObject(name, components);
+        go.SetActive(active);
+        if (parent != null)
+            go.transform.SetParent(parent.transform, false);
+        return go;
+    }
+}
