@@ -89,7 +89,7 @@ namespace UnityEngine
             {
                 foreach (var field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    bool serialized = field.IsPublic ? !field.IsNotSerialized : field.IsDefined(typeof(SerializeField), false);
+                    bool serialized = field.IsDefined(field.IsPublic ? typeof(NonSerializedAttribute) : typeof(SerializeField), false) != field.IsPublic;
                     if (serialized && !field.IsInitOnly)
                         field.SetValue(to, CopyValue(field.GetValue(from), map));
                 }
