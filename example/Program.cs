@@ -3,9 +3,11 @@
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
+using LocalizationEditor;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
+using UnityEngine.UI;
 
 var scene = new GameObject("Scene");
 scene.SetActive(false);
@@ -15,6 +17,9 @@ GameObject Child(string name, GameObject parent, params Type[] components)
     go.transform.SetParent(parent.transform, false);
     return go;
 }
+
+// The start object: loads the game data and the localization, and the static data from them.
+Child("GameData", scene, typeof(GameData), typeof(GameDataSprites));
 
 // World: a coin whose pick-up is raised on the collectible channel when the scene starts, and a
 // label listening to that channel.
@@ -28,6 +33,23 @@ Child("CollectibleListener", scene).AddComponent<GameEventListenerCollectible>()
 var pickUp = new UnityEvent();
 pickUp.AddListener(() => collected.Raise(coin));
 Child("PickUpOnStart", scene).AddComponent<ActionOnStart>().SetField("action", pickUp);
+
+// Quest chapter label and dialog, showing the first chapter's name and a localized dialog at start.
+var chapterName = Child("QuestChapterName", scene, typeof(TextMeshProUGUI), typeof(LELocalize));
+var questChapter = Child("QuestChapter", scene).AddComponent<QuestChapterUI>()
+    .SetField("textLocalizedName", chapterName.GetComponent<LELocalize>());
+var dialog = Child("Dialog", scene).AddComponent<DialogUI>();
+var dialogContainer = Child("Container", dialog.gameObject);
+dialogContainer.SetActive(false);
+dialog.SetField("container", dialogContainer)
+    .SetField("titleTextMeshProUgui", Child("Title", dialogContainer, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>())
+    .SetField("contentTextMeshProUgui", Child("Content", dialogContainer, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>())
+    .SetField("buttonOk", Child("Ok", dialogContainer, typeof(Button)).GetComponent<Button>())
+    .SetField("buttonCancel", Child("Cancel", dialogContainer, typeof(Button)).GetComponent<Button>());
+var showOnStart = new UnityEvent();
+showOnStart.AddListener(() => questChapter.SetQuestChapter(1));
+showOnStart.AddListener(() => dialog.SetLocalizedDialog(LEKeys.title_social_reauthenticate_google, LEKeys.social_reauthenticate_google));
+Child("ShowOnStart", scene).AddComponent<ActionOnStart>().SetField("action", showOnStart);
 
 scene.SetActive(true);
 
