@@ -461,6 +461,7 @@ namespace SpellEffectMessages
   }
 
   public sealed partial class BattleAbilityData : pb::IMessage<BattleAbilityData> {
+    private static readonly pb::MessageParser<BattleAbilityData> _parser = new pb::MessageParser<BattleAbilityData>(() => new BattleAbilityData());
     /// <summary>
     /// Ability definition: an id, two enums and four repeated lists, all following the same
     /// default-omission and append-on-merge rules as BattleEffectData.
@@ -513,6 +514,30 @@ namespace SpellEffectMessages
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public BattleAbilityData() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public BattleAbilityData(BattleAbilityData other) : this() {
+      abilityId_ = other.abilityId_;
+      triggerType_ = other.triggerType_;
+      targetMethod_ = other.targetMethod_;
+      radius_ = other.radius_.Clone();
+      effect_ = other.effect_.Clone();
+      castTime_ = other.castTime_.Clone();
+      cooldown_ = other.cooldown_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public BattleAbilityData Clone() {
+      return new BattleAbilityData(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int AbilityId {
       get { return abilityId_; }
       set {
@@ -555,9 +580,164 @@ namespace SpellEffectMessages
     public pbc::RepeatedField<float> Cooldown {
       get { return cooldown_; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as BattleAbilityData);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(BattleAbilityData other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (AbilityId != other.AbilityId) return false;
+      if (TriggerType != other.TriggerType) return false;
+      if (TargetMethod != other.TargetMethod) return false;
+      if(!radius_.Equals(other.radius_)) return false;
+      if(!effect_.Equals(other.effect_)) return false;
+      if(!castTime_.Equals(other.castTime_)) return false;
+      if(!cooldown_.Equals(other.cooldown_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (AbilityId != 0) hash ^= AbilityId.GetHashCode();
+      if (TriggerType != global::SpellEffectMessages.TriggerType.OnCast) hash ^= TriggerType.GetHashCode();
+      if (TargetMethod != global::SpellEffectMessages.TargetMethod.AllTargets) hash ^= TargetMethod.GetHashCode();
+      hash ^= radius_.GetHashCode();
+      hash ^= effect_.GetHashCode();
+      hash ^= castTime_.GetHashCode();
+      hash ^= cooldown_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (AbilityId != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(AbilityId);
+      }
+      if (TriggerType != global::SpellEffectMessages.TriggerType.OnCast) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) TriggerType);
+      }
+      if (TargetMethod != global::SpellEffectMessages.TargetMethod.AllTargets) {
+        output.WriteRawTag(24);
+        output.WriteEnum((int) TargetMethod);
+      }
+      radius_.WriteTo(output, _repeated_radius_codec);
+      effect_.WriteTo(output, _repeated_effect_codec);
+      castTime_.WriteTo(output, _repeated_castTime_codec);
+      cooldown_.WriteTo(output, _repeated_cooldown_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (AbilityId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(AbilityId);
+      }
+      if (TriggerType != global::SpellEffectMessages.TriggerType.OnCast) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TriggerType);
+      }
+      if (TargetMethod != global::SpellEffectMessages.TargetMethod.AllTargets) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TargetMethod);
+      }
+      size += radius_.CalculateSize(_repeated_radius_codec);
+      size += effect_.CalculateSize(_repeated_effect_codec);
+      size += castTime_.CalculateSize(_repeated_castTime_codec);
+      size += cooldown_.CalculateSize(_repeated_cooldown_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(BattleAbilityData other) {
+      if (other == null) {
+        return;
+      }
+      if (other.AbilityId != 0) {
+        AbilityId = other.AbilityId;
+      }
+      if (other.TriggerType != global::SpellEffectMessages.TriggerType.OnCast) {
+        TriggerType = other.TriggerType;
+      }
+      if (other.TargetMethod != global::SpellEffectMessages.TargetMethod.AllTargets) {
+        TargetMethod = other.TargetMethod;
+      }
+      radius_.Add(other.radius_);
+      effect_.Add(other.effect_);
+      castTime_.Add(other.castTime_);
+      cooldown_.Add(other.cooldown_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            AbilityId = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            TriggerType = (global::SpellEffectMessages.TriggerType) input.ReadEnum();
+            break;
+          }
+          case 24: {
+            TargetMethod = (global::SpellEffectMessages.TargetMethod) input.ReadEnum();
+            break;
+          }
+          case 34:
+          case 37: {
+            radius_.AddEntriesFrom(input, _repeated_radius_codec);
+            break;
+          }
+          case 42:
+          case 40: {
+            effect_.AddEntriesFrom(input, _repeated_effect_codec);
+            break;
+          }
+          case 50:
+          case 53: {
+            castTime_.AddEntriesFrom(input, _repeated_castTime_codec);
+            break;
+          }
+          case 58:
+          case 61: {
+            cooldown_.AddEntriesFrom(input, _repeated_cooldown_codec);
+            break;
+          }
+        }
+      }
+    }
   }
 
   public sealed partial class CastSpellRequest : pb::IMessage<CastSpellRequest> {
+    private static readonly pb::MessageParser<CastSpellRequest> _parser = new pb::MessageParser<CastSpellRequest>(() => new CastSpellRequest());
     /// <summary>
     /// Client request to cast a spell. RequestId lets the caller pair it with the CastSpellResponse
     /// that carries the same id.
@@ -587,6 +767,26 @@ namespace SpellEffectMessages
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CastSpellRequest() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CastSpellRequest(CastSpellRequest other) : this() {
+      requestId_ = other.requestId_;
+      spellId_ = other.spellId_;
+      position_ = other.position_ != null ? other.position_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CastSpellRequest Clone() {
+      return new CastSpellRequest(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int RequestId {
       get { return requestId_; }
       set {
@@ -613,9 +813,130 @@ namespace SpellEffectMessages
         position_ = value;
       }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as CastSpellRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(CastSpellRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (RequestId != other.RequestId) return false;
+      if (SpellId != other.SpellId) return false;
+      if (!object.Equals(Position, other.Position)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (RequestId != 0) hash ^= RequestId.GetHashCode();
+      if (SpellId != 0) hash ^= SpellId.GetHashCode();
+      if (position_ != null) hash ^= Position.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (RequestId != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(RequestId);
+      }
+      if (SpellId != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(SpellId);
+      }
+      if (position_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Position);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (RequestId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(RequestId);
+      }
+      if (SpellId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(SpellId);
+      }
+      if (position_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Position);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(CastSpellRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.RequestId != 0) {
+        RequestId = other.RequestId;
+      }
+      if (other.SpellId != 0) {
+        SpellId = other.SpellId;
+      }
+      if (other.position_ != null) {
+        if (position_ == null) {
+          Position = new global::CommonMessages.Vector2();
+        }
+        Position.MergeFrom(other.Position);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            RequestId = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            SpellId = input.ReadInt32();
+            break;
+          }
+          case 26: {
+            if (position_ == null) {
+              Position = new global::CommonMessages.Vector2();
+            }
+            input.ReadMessage(Position);
+            break;
+          }
+        }
+      }
+    }
   }
 
   public sealed partial class CastSpellResponse : pb::IMessage<CastSpellResponse> {
+    private static readonly pb::MessageParser<CastSpellResponse> _parser = new pb::MessageParser<CastSpellResponse>(() => new CastSpellResponse());
     private pb::UnknownFieldSet _unknownFields;
     public const int RequestIdFieldNumber = 1;
     private int requestId_;
@@ -650,6 +971,30 @@ namespace SpellEffectMessages
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CastSpellResponse() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CastSpellResponse(CastSpellResponse other) : this() {
+      requestId_ = other.requestId_;
+      spellId_ = other.spellId_;
+      position_ = other.position_ != null ? other.position_.Clone() : null;
+      isPlayer_ = other.isPlayer_;
+      abilityInstanceId_ = other.abilityInstanceId_;
+      abilityId_ = other.abilityId_;
+      error_ = other.error_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CastSpellResponse Clone() {
+      return new CastSpellResponse(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -707,9 +1052,194 @@ namespace SpellEffectMessages
         error_ = value;
       }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as CastSpellResponse);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(CastSpellResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (RequestId != other.RequestId) return false;
+      if (SpellId != other.SpellId) return false;
+      if (!object.Equals(Position, other.Position)) return false;
+      if (IsPlayer != other.IsPlayer) return false;
+      if (AbilityInstanceId != other.AbilityInstanceId) return false;
+      if (AbilityId != other.AbilityId) return false;
+      if (Error != other.Error) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (RequestId != 0) hash ^= RequestId.GetHashCode();
+      if (SpellId != 0) hash ^= SpellId.GetHashCode();
+      if (position_ != null) hash ^= Position.GetHashCode();
+      if (IsPlayer != false) hash ^= IsPlayer.GetHashCode();
+      if (AbilityInstanceId != 0) hash ^= AbilityInstanceId.GetHashCode();
+      if (AbilityId != 0) hash ^= AbilityId.GetHashCode();
+      if (Error != global::CommonMessages.ErrorCode.None) hash ^= Error.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (RequestId != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(RequestId);
+      }
+      if (SpellId != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(SpellId);
+      }
+      if (position_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Position);
+      }
+      if (IsPlayer != false) {
+        output.WriteRawTag(32);
+        output.WriteBool(IsPlayer);
+      }
+      if (AbilityInstanceId != 0) {
+        output.WriteRawTag(40);
+        output.WriteInt32(AbilityInstanceId);
+      }
+      if (AbilityId != 0) {
+        output.WriteRawTag(48);
+        output.WriteInt32(AbilityId);
+      }
+      if (Error != global::CommonMessages.ErrorCode.None) {
+        output.WriteRawTag(160, 6);
+        output.WriteEnum((int) Error);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (RequestId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(RequestId);
+      }
+      if (SpellId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(SpellId);
+      }
+      if (position_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Position);
+      }
+      if (IsPlayer != false) {
+        size += 1 + 1;
+      }
+      if (AbilityInstanceId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(AbilityInstanceId);
+      }
+      if (AbilityId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(AbilityId);
+      }
+      if (Error != global::CommonMessages.ErrorCode.None) {
+        size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) Error);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(CastSpellResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.RequestId != 0) {
+        RequestId = other.RequestId;
+      }
+      if (other.SpellId != 0) {
+        SpellId = other.SpellId;
+      }
+      if (other.position_ != null) {
+        if (position_ == null) {
+          Position = new global::CommonMessages.Vector2();
+        }
+        Position.MergeFrom(other.Position);
+      }
+      if (other.IsPlayer != false) {
+        IsPlayer = other.IsPlayer;
+      }
+      if (other.AbilityInstanceId != 0) {
+        AbilityInstanceId = other.AbilityInstanceId;
+      }
+      if (other.AbilityId != 0) {
+        AbilityId = other.AbilityId;
+      }
+      if (other.Error != global::CommonMessages.ErrorCode.None) {
+        Error = other.Error;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            RequestId = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            SpellId = input.ReadInt32();
+            break;
+          }
+          case 26: {
+            if (position_ == null) {
+              Position = new global::CommonMessages.Vector2();
+            }
+            input.ReadMessage(Position);
+            break;
+          }
+          case 32: {
+            IsPlayer = input.ReadBool();
+            break;
+          }
+          case 40: {
+            AbilityInstanceId = input.ReadInt32();
+            break;
+          }
+          case 48: {
+            AbilityId = input.ReadInt32();
+            break;
+          }
+          case 800: {
+            Error = (global::CommonMessages.ErrorCode) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    }
   }
 
   public sealed partial class SpellStart : pb::IMessage<SpellStart> {
+    private static readonly pb::MessageParser<SpellStart> _parser = new pb::MessageParser<SpellStart>(() => new SpellStart());
     private pb::UnknownFieldSet _unknownFields;
     public const int AbilityIdFieldNumber = 1;
     private int abilityId_;
@@ -742,6 +1272,31 @@ namespace SpellEffectMessages
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SpellStart() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SpellStart(SpellStart other) : this() {
+      abilityId_ = other.abilityId_;
+      abilityInstanceId_ = other.abilityInstanceId_;
+      position_ = other.position_ != null ? other.position_.Clone() : null;
+      targetUnitId_ = other.targetUnitId_;
+      isTargettingUnit_ = other.isTargettingUnit_;
+      radius_ = other.radius_;
+      isPlayer_ = other.isPlayer_;
+      duration_ = other.duration_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SpellStart Clone() {
+      return new SpellStart(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -809,9 +1364,210 @@ namespace SpellEffectMessages
         duration_ = value;
       }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SpellStart);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SpellStart other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (AbilityId != other.AbilityId) return false;
+      if (AbilityInstanceId != other.AbilityInstanceId) return false;
+      if (!object.Equals(Position, other.Position)) return false;
+      if (TargetUnitId != other.TargetUnitId) return false;
+      if (IsTargettingUnit != other.IsTargettingUnit) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Radius, other.Radius)) return false;
+      if (IsPlayer != other.IsPlayer) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Duration, other.Duration)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (AbilityId != 0) hash ^= AbilityId.GetHashCode();
+      if (AbilityInstanceId != 0) hash ^= AbilityInstanceId.GetHashCode();
+      if (position_ != null) hash ^= Position.GetHashCode();
+      if (TargetUnitId.Length != 0) hash ^= TargetUnitId.GetHashCode();
+      if (IsTargettingUnit != false) hash ^= IsTargettingUnit.GetHashCode();
+      if (Radius != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Radius);
+      if (IsPlayer != false) hash ^= IsPlayer.GetHashCode();
+      if (Duration != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Duration);
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (AbilityId != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(AbilityId);
+      }
+      if (AbilityInstanceId != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(AbilityInstanceId);
+      }
+      if (position_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Position);
+      }
+      if (TargetUnitId.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(TargetUnitId);
+      }
+      if (IsTargettingUnit != false) {
+        output.WriteRawTag(40);
+        output.WriteBool(IsTargettingUnit);
+      }
+      if (Radius != 0F) {
+        output.WriteRawTag(53);
+        output.WriteFloat(Radius);
+      }
+      if (IsPlayer != false) {
+        output.WriteRawTag(56);
+        output.WriteBool(IsPlayer);
+      }
+      if (Duration != 0F) {
+        output.WriteRawTag(69);
+        output.WriteFloat(Duration);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (AbilityId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(AbilityId);
+      }
+      if (AbilityInstanceId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(AbilityInstanceId);
+      }
+      if (position_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Position);
+      }
+      if (TargetUnitId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(TargetUnitId);
+      }
+      if (IsTargettingUnit != false) {
+        size += 1 + 1;
+      }
+      if (Radius != 0F) {
+        size += 1 + 4;
+      }
+      if (IsPlayer != false) {
+        size += 1 + 1;
+      }
+      if (Duration != 0F) {
+        size += 1 + 4;
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SpellStart other) {
+      if (other == null) {
+        return;
+      }
+      if (other.AbilityId != 0) {
+        AbilityId = other.AbilityId;
+      }
+      if (other.AbilityInstanceId != 0) {
+        AbilityInstanceId = other.AbilityInstanceId;
+      }
+      if (other.position_ != null) {
+        if (position_ == null) {
+          Position = new global::CommonMessages.Vector2();
+        }
+        Position.MergeFrom(other.Position);
+      }
+      if (other.TargetUnitId.Length != 0) {
+        TargetUnitId = other.TargetUnitId;
+      }
+      if (other.IsTargettingUnit != false) {
+        IsTargettingUnit = other.IsTargettingUnit;
+      }
+      if (other.Radius != 0F) {
+        Radius = other.Radius;
+      }
+      if (other.IsPlayer != false) {
+        IsPlayer = other.IsPlayer;
+      }
+      if (other.Duration != 0F) {
+        Duration = other.Duration;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            AbilityId = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            AbilityInstanceId = input.ReadInt32();
+            break;
+          }
+          case 26: {
+            if (position_ == null) {
+              Position = new global::CommonMessages.Vector2();
+            }
+            input.ReadMessage(Position);
+            break;
+          }
+          case 34: {
+            TargetUnitId = input.ReadString();
+            break;
+          }
+          case 40: {
+            IsTargettingUnit = input.ReadBool();
+            break;
+          }
+          case 53: {
+            Radius = input.ReadFloat();
+            break;
+          }
+          case 56: {
+            IsPlayer = input.ReadBool();
+            break;
+          }
+          case 69: {
+            Duration = input.ReadFloat();
+            break;
+          }
+        }
+      }
+    }
   }
 
   public sealed partial class SpellEnd : pb::IMessage<SpellEnd> {
+    private static readonly pb::MessageParser<SpellEnd> _parser = new pb::MessageParser<SpellEnd>(() => new SpellEnd());
     private pb::UnknownFieldSet _unknownFields;
     public const int AbilityIdFieldNumber = 1;
     private int abilityId_;
@@ -832,6 +1588,25 @@ namespace SpellEffectMessages
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SpellEnd() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SpellEnd(SpellEnd other) : this() {
+      abilityId_ = other.abilityId_;
+      abilityInstanceId_ = other.abilityInstanceId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SpellEnd Clone() {
+      return new SpellEnd(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int AbilityId {
       get { return abilityId_; }
       set {
@@ -846,9 +1621,108 @@ namespace SpellEffectMessages
         abilityInstanceId_ = value;
       }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SpellEnd);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SpellEnd other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (AbilityId != other.AbilityId) return false;
+      if (AbilityInstanceId != other.AbilityInstanceId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (AbilityId != 0) hash ^= AbilityId.GetHashCode();
+      if (AbilityInstanceId != 0) hash ^= AbilityInstanceId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (AbilityId != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(AbilityId);
+      }
+      if (AbilityInstanceId != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(AbilityInstanceId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (AbilityId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(AbilityId);
+      }
+      if (AbilityInstanceId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(AbilityInstanceId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SpellEnd other) {
+      if (other == null) {
+        return;
+      }
+      if (other.AbilityId != 0) {
+        AbilityId = other.AbilityId;
+      }
+      if (other.AbilityInstanceId != 0) {
+        AbilityInstanceId = other.AbilityInstanceId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            AbilityId = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            AbilityInstanceId = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
   }
 
   public sealed partial class EffectStart : pb::IMessage<EffectStart> {
+    private static readonly pb::MessageParser<EffectStart> _parser = new pb::MessageParser<EffectStart>(() => new EffectStart());
     private pb::UnknownFieldSet _unknownFields;
     public const int EffectIdFieldNumber = 1;
     private int effectId_;
@@ -879,6 +1753,27 @@ namespace SpellEffectMessages
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EffectStart() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EffectStart(EffectStart other) : this() {
+      effectId_ = other.effectId_;
+      effectType_ = other.effectType_;
+      targetUnitIds_ = other.targetUnitIds_.Clone();
+      abilityInstanceId_ = other.abilityInstanceId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EffectStart Clone() {
+      return new EffectStart(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int EffectId {
       get { return effectId_; }
       set {
@@ -906,9 +1801,133 @@ namespace SpellEffectMessages
         abilityInstanceId_ = value;
       }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as EffectStart);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(EffectStart other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (EffectId != other.EffectId) return false;
+      if (EffectType != other.EffectType) return false;
+      if(!targetUnitIds_.Equals(other.targetUnitIds_)) return false;
+      if (AbilityInstanceId != other.AbilityInstanceId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (EffectId != 0) hash ^= EffectId.GetHashCode();
+      if (EffectType != global::SpellEffectMessages.EffectType.Damage) hash ^= EffectType.GetHashCode();
+      hash ^= targetUnitIds_.GetHashCode();
+      if (AbilityInstanceId != 0) hash ^= AbilityInstanceId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (EffectId != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(EffectId);
+      }
+      if (EffectType != global::SpellEffectMessages.EffectType.Damage) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) EffectType);
+      }
+      targetUnitIds_.WriteTo(output, _repeated_targetUnitIds_codec);
+      if (AbilityInstanceId != 0) {
+        output.WriteRawTag(32);
+        output.WriteInt32(AbilityInstanceId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (EffectId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(EffectId);
+      }
+      if (EffectType != global::SpellEffectMessages.EffectType.Damage) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) EffectType);
+      }
+      size += targetUnitIds_.CalculateSize(_repeated_targetUnitIds_codec);
+      if (AbilityInstanceId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(AbilityInstanceId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(EffectStart other) {
+      if (other == null) {
+        return;
+      }
+      if (other.EffectId != 0) {
+        EffectId = other.EffectId;
+      }
+      if (other.EffectType != global::SpellEffectMessages.EffectType.Damage) {
+        EffectType = other.EffectType;
+      }
+      targetUnitIds_.Add(other.targetUnitIds_);
+      if (other.AbilityInstanceId != 0) {
+        AbilityInstanceId = other.AbilityInstanceId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            EffectId = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            EffectType = (global::SpellEffectMessages.EffectType) input.ReadEnum();
+            break;
+          }
+          case 26: {
+            targetUnitIds_.AddEntriesFrom(input, _repeated_targetUnitIds_codec);
+            break;
+          }
+          case 32: {
+            AbilityInstanceId = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
   }
 
   public sealed partial class EffectEnd : pb::IMessage<EffectEnd> {
+    private static readonly pb::MessageParser<EffectEnd> _parser = new pb::MessageParser<EffectEnd>(() => new EffectEnd());
     private pb::UnknownFieldSet _unknownFields;
     public const int EffectIdFieldNumber = 1;
     private int effectId_;
@@ -935,6 +1954,27 @@ namespace SpellEffectMessages
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EffectEnd() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EffectEnd(EffectEnd other) : this() {
+      effectId_ = other.effectId_;
+      effectType_ = other.effectType_;
+      targetUnitIds_ = other.targetUnitIds_.Clone();
+      abilityInstanceId_ = other.abilityInstanceId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EffectEnd Clone() {
+      return new EffectEnd(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int EffectId {
       get { return effectId_; }
       set {
@@ -962,9 +2002,133 @@ namespace SpellEffectMessages
         abilityInstanceId_ = value;
       }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as EffectEnd);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(EffectEnd other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (EffectId != other.EffectId) return false;
+      if (EffectType != other.EffectType) return false;
+      if(!targetUnitIds_.Equals(other.targetUnitIds_)) return false;
+      if (AbilityInstanceId != other.AbilityInstanceId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (EffectId != 0) hash ^= EffectId.GetHashCode();
+      if (EffectType != global::SpellEffectMessages.EffectType.Damage) hash ^= EffectType.GetHashCode();
+      hash ^= targetUnitIds_.GetHashCode();
+      if (AbilityInstanceId != 0) hash ^= AbilityInstanceId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (EffectId != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(EffectId);
+      }
+      if (EffectType != global::SpellEffectMessages.EffectType.Damage) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) EffectType);
+      }
+      targetUnitIds_.WriteTo(output, _repeated_targetUnitIds_codec);
+      if (AbilityInstanceId != 0) {
+        output.WriteRawTag(32);
+        output.WriteInt32(AbilityInstanceId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (EffectId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(EffectId);
+      }
+      if (EffectType != global::SpellEffectMessages.EffectType.Damage) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) EffectType);
+      }
+      size += targetUnitIds_.CalculateSize(_repeated_targetUnitIds_codec);
+      if (AbilityInstanceId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(AbilityInstanceId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(EffectEnd other) {
+      if (other == null) {
+        return;
+      }
+      if (other.EffectId != 0) {
+        EffectId = other.EffectId;
+      }
+      if (other.EffectType != global::SpellEffectMessages.EffectType.Damage) {
+        EffectType = other.EffectType;
+      }
+      targetUnitIds_.Add(other.targetUnitIds_);
+      if (other.AbilityInstanceId != 0) {
+        AbilityInstanceId = other.AbilityInstanceId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            EffectId = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            EffectType = (global::SpellEffectMessages.EffectType) input.ReadEnum();
+            break;
+          }
+          case 26: {
+            targetUnitIds_.AddEntriesFrom(input, _repeated_targetUnitIds_codec);
+            break;
+          }
+          case 32: {
+            AbilityInstanceId = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
   }
 
   public sealed partial class EffectTrigger : pb::IMessage<EffectTrigger> {
+    private static readonly pb::MessageParser<EffectTrigger> _parser = new pb::MessageParser<EffectTrigger>(() => new EffectTrigger());
     private pb::UnknownFieldSet _unknownFields;
     public const int EffectIdFieldNumber = 1;
     private int effectId_;
@@ -991,6 +2155,27 @@ namespace SpellEffectMessages
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EffectTrigger() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EffectTrigger(EffectTrigger other) : this() {
+      effectId_ = other.effectId_;
+      effectType_ = other.effectType_;
+      targetUnitIds_ = other.targetUnitIds_.Clone();
+      abilityInstanceId_ = other.abilityInstanceId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EffectTrigger Clone() {
+      return new EffectTrigger(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int EffectId {
       get { return effectId_; }
       set {
@@ -1018,9 +2203,133 @@ namespace SpellEffectMessages
         abilityInstanceId_ = value;
       }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as EffectTrigger);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(EffectTrigger other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (EffectId != other.EffectId) return false;
+      if (EffectType != other.EffectType) return false;
+      if(!targetUnitIds_.Equals(other.targetUnitIds_)) return false;
+      if (AbilityInstanceId != other.AbilityInstanceId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (EffectId != 0) hash ^= EffectId.GetHashCode();
+      if (EffectType != global::SpellEffectMessages.EffectType.Damage) hash ^= EffectType.GetHashCode();
+      hash ^= targetUnitIds_.GetHashCode();
+      if (AbilityInstanceId != 0) hash ^= AbilityInstanceId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (EffectId != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(EffectId);
+      }
+      if (EffectType != global::SpellEffectMessages.EffectType.Damage) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) EffectType);
+      }
+      targetUnitIds_.WriteTo(output, _repeated_targetUnitIds_codec);
+      if (AbilityInstanceId != 0) {
+        output.WriteRawTag(32);
+        output.WriteInt32(AbilityInstanceId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (EffectId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(EffectId);
+      }
+      if (EffectType != global::SpellEffectMessages.EffectType.Damage) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) EffectType);
+      }
+      size += targetUnitIds_.CalculateSize(_repeated_targetUnitIds_codec);
+      if (AbilityInstanceId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(AbilityInstanceId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(EffectTrigger other) {
+      if (other == null) {
+        return;
+      }
+      if (other.EffectId != 0) {
+        EffectId = other.EffectId;
+      }
+      if (other.EffectType != global::SpellEffectMessages.EffectType.Damage) {
+        EffectType = other.EffectType;
+      }
+      targetUnitIds_.Add(other.targetUnitIds_);
+      if (other.AbilityInstanceId != 0) {
+        AbilityInstanceId = other.AbilityInstanceId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            EffectId = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            EffectType = (global::SpellEffectMessages.EffectType) input.ReadEnum();
+            break;
+          }
+          case 26: {
+            targetUnitIds_.AddEntriesFrom(input, _repeated_targetUnitIds_codec);
+            break;
+          }
+          case 32: {
+            AbilityInstanceId = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
   }
   
   public sealed partial class SpellInfo : pb::IMessage<SpellInfo> {
+    private static readonly pb::MessageParser<SpellInfo> _parser = new pb::MessageParser<SpellInfo>(() => new SpellInfo());
     private pb::UnknownFieldSet _unknownFields;
     public const int SpellIdFieldNumber = 1;
     private int spellId_;
@@ -1048,6 +2357,29 @@ namespace SpellEffectMessages
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SpellInfo() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SpellInfo(SpellInfo other) : this() {
+      spellId_ = other.spellId_;
+      cooldown_ = other.cooldown_;
+      castTime_ = other.castTime_;
+      targettingRadius_ = other.targettingRadius_;
+      level_ = other.level_;
+      manaCost_ = other.manaCost_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SpellInfo Clone() {
+      return new SpellInfo(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1097,9 +2429,172 @@ namespace SpellEffectMessages
         manaCost_ = value;
       }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SpellInfo);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SpellInfo other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (SpellId != other.SpellId) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Cooldown, other.Cooldown)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(CastTime, other.CastTime)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(TargettingRadius, other.TargettingRadius)) return false;
+      if (Level != other.Level) return false;
+      if (ManaCost != other.ManaCost) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (SpellId != 0) hash ^= SpellId.GetHashCode();
+      if (Cooldown != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Cooldown);
+      if (CastTime != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(CastTime);
+      if (TargettingRadius != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(TargettingRadius);
+      if (Level != 0) hash ^= Level.GetHashCode();
+      if (ManaCost != 0) hash ^= ManaCost.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (SpellId != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(SpellId);
+      }
+      if (Cooldown != 0F) {
+        output.WriteRawTag(21);
+        output.WriteFloat(Cooldown);
+      }
+      if (CastTime != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(CastTime);
+      }
+      if (TargettingRadius != 0F) {
+        output.WriteRawTag(37);
+        output.WriteFloat(TargettingRadius);
+      }
+      if (Level != 0) {
+        output.WriteRawTag(40);
+        output.WriteInt32(Level);
+      }
+      if (ManaCost != 0) {
+        output.WriteRawTag(48);
+        output.WriteInt32(ManaCost);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (SpellId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(SpellId);
+      }
+      if (Cooldown != 0F) {
+        size += 1 + 4;
+      }
+      if (CastTime != 0F) {
+        size += 1 + 4;
+      }
+      if (TargettingRadius != 0F) {
+        size += 1 + 4;
+      }
+      if (Level != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Level);
+      }
+      if (ManaCost != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(ManaCost);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SpellInfo other) {
+      if (other == null) {
+        return;
+      }
+      if (other.SpellId != 0) {
+        SpellId = other.SpellId;
+      }
+      if (other.Cooldown != 0F) {
+        Cooldown = other.Cooldown;
+      }
+      if (other.CastTime != 0F) {
+        CastTime = other.CastTime;
+      }
+      if (other.TargettingRadius != 0F) {
+        TargettingRadius = other.TargettingRadius;
+      }
+      if (other.Level != 0) {
+        Level = other.Level;
+      }
+      if (other.ManaCost != 0) {
+        ManaCost = other.ManaCost;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            SpellId = input.ReadInt32();
+            break;
+          }
+          case 21: {
+            Cooldown = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            CastTime = input.ReadFloat();
+            break;
+          }
+          case 37: {
+            TargettingRadius = input.ReadFloat();
+            break;
+          }
+          case 40: {
+            Level = input.ReadInt32();
+            break;
+          }
+          case 48: {
+            ManaCost = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
   }
 
   public sealed partial class SpellModifyHPMessage : pb::IMessage<SpellModifyHPMessage> {
+    private static readonly pb::MessageParser<SpellModifyHPMessage> _parser = new pb::MessageParser<SpellModifyHPMessage>(() => new SpellModifyHPMessage());
     private pb::UnknownFieldSet _unknownFields;
     public const int UnitPlayerIdFieldNumber = 1;
     /// <summary>
@@ -1125,6 +2620,27 @@ namespace SpellEffectMessages
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SpellModifyHPMessage() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SpellModifyHPMessage(SpellModifyHPMessage other) : this() {
+      unitPlayerId_ = other.unitPlayerId_;
+      hitPoints_ = other.hitPoints_;
+      damageTaken_ = other.damageTaken_;
+      isPlayer_ = other.isPlayer_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SpellModifyHPMessage Clone() {
+      return new SpellModifyHPMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1160,6 +2676,136 @@ namespace SpellEffectMessages
       get { return isPlayer_; }
       set {
         isPlayer_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SpellModifyHPMessage);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SpellModifyHPMessage other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (UnitPlayerId != other.UnitPlayerId) return false;
+      if (HitPoints != other.HitPoints) return false;
+      if (DamageTaken != other.DamageTaken) return false;
+      if (IsPlayer != other.IsPlayer) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (UnitPlayerId.Length != 0) hash ^= UnitPlayerId.GetHashCode();
+      if (HitPoints != 0) hash ^= HitPoints.GetHashCode();
+      if (DamageTaken != 0) hash ^= DamageTaken.GetHashCode();
+      if (IsPlayer != false) hash ^= IsPlayer.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (UnitPlayerId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(UnitPlayerId);
+      }
+      if (HitPoints != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(HitPoints);
+      }
+      if (DamageTaken != 0) {
+        output.WriteRawTag(24);
+        output.WriteInt32(DamageTaken);
+      }
+      if (IsPlayer != false) {
+        output.WriteRawTag(32);
+        output.WriteBool(IsPlayer);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (UnitPlayerId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(UnitPlayerId);
+      }
+      if (HitPoints != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(HitPoints);
+      }
+      if (DamageTaken != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(DamageTaken);
+      }
+      if (IsPlayer != false) {
+        size += 1 + 1;
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SpellModifyHPMessage other) {
+      if (other == null) {
+        return;
+      }
+      if (other.UnitPlayerId.Length != 0) {
+        UnitPlayerId = other.UnitPlayerId;
+      }
+      if (other.HitPoints != 0) {
+        HitPoints = other.HitPoints;
+      }
+      if (other.DamageTaken != 0) {
+        DamageTaken = other.DamageTaken;
+      }
+      if (other.IsPlayer != false) {
+        IsPlayer = other.IsPlayer;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            UnitPlayerId = input.ReadString();
+            break;
+          }
+          case 16: {
+            HitPoints = input.ReadInt32();
+            break;
+          }
+          case 24: {
+            DamageTaken = input.ReadInt32();
+            break;
+          }
+          case 32: {
+            IsPlayer = input.ReadBool();
+            break;
+          }
+        }
       }
     }
   }
