@@ -27,6 +27,8 @@ public class GameData : MonoBehaviour
         GDEDataManager.Init(GameDataFile);
         LEManager.Init(LocalizationFile);
 
+        SpellStaticData.Initialize();
+        CollectibleStaticData.Initialize();
         UnitStaticData.Initialize();
         CurrencyStaticData.Initialize();
         ChestStaticData.Initialize();

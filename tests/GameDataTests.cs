@@ -1,7 +1,10 @@
 using System.Linq;
+using CommonMessages;
 using Data;
 using GameDataEditor;
+using Google.Protobuf.Collections;
 using LocalizationEditor;
+using SpellEffectMessages;
 using TMPro;
 using UI.Shop;
 using UnityEngine;
@@ -16,6 +19,41 @@ public class GameDataTests : EngineTest
         var scene = Scene();
         SceneObject("GameData", scene, true, typeof(GameData), typeof(GameDataSprites));
         return scene;
+    }
+
+    [Fact]
+    public void SpellStaticDataServesLoadedSpellsAnInvalidEntryTheSpellBookAndTheFirstSpellInfo()
+    {
+        StartScene().SetActive(true);
+        var fireball = SpellStaticData.Get(1);
+        Assert.Equal(("spell_fireball_name", "spell_fireball_desc", "spell_fireball_icon"), (fireball.NameKey, fireball.DescriptionKey, fireball.Icon.name));
+        Assert.Equal((LEKeys.spell_name_invalid, "spell_invalid"), (SpellStaticData.Get(42).NameKey, SpellStaticData.Get(42).Icon.name));
+        Assert.Equal(new[] { 1, 2 }, SpellStaticData.GetSpellsInBook());
+
+        SpellStaticData.AddSpellInfo(7, new SpellInfo { SpellId = 7, ManaCost = 3 });
+        SpellStaticData.AddSpellInfo(7, new SpellInfo { SpellId = 7, ManaCost = 9 });
+        Assert.Equal(3, SpellStaticData.GetSpellInfo(7).ManaCost);
+        Assert.Null(SpellStaticData.GetSpellInfo(8));
+    }
+
+    [Fact]
+    public void CollectibleStaticDataServesEntriesWithRarityCategoriesAndServerTags()
+    {
+        StartScene().SetActive(true);
+        Assert.Equal((ItemRarity.Any, "collectible_pearl_name"), (CollectibleStaticData.Get(2).Rarity, CollectibleStaticData.Get(2).NameKey));
+        Assert.Equal(new[] { 1, 2 }, CollectibleStaticData.Get(1).SpawnGroups);
+        Assert.Equal(ItemRarity.Common, CollectibleStaticData.Get(1).Rarity);
+        Assert.Equal(new[] { "beach", "sea" }, CollectibleStaticData.GetCategory("collectible_category_beach"));
+        Assert.Null(CollectibleStaticData.GetCategory("collectible_category_moon"));
+
+        CollectibleStaticData.InitializeWithServerData(new MapField<int, CollectibleMessages.CollectibleStaticData>
+        {
+            { 1, new CollectibleMessages.CollectibleStaticData { Tags = { "shore" } } },
+            { 2, new CollectibleMessages.CollectibleStaticData { Tags = { "shore", "treasure" } } },
+            { 99, new CollectibleMessages.CollectibleStaticData { Tags = { "shore" } } },
+        });
+        Assert.Equal(new[] { "shore", "treasure" }, CollectibleStaticData.Get(2).Tags);
+        Assert.Equal(new[] { 1, 2 }, CollectibleStaticData.GetAllAvailableInCategory("shore"));
     }
 
     [Fact]
