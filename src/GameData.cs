@@ -3,6 +3,7 @@ using Common.Gear;
 using Data;
 using GameDataEditor;
 using LocalizationEditor;
+using PlayerServiceMessages;
 using UI.Shop;
 using UnityEngine;
 
@@ -17,6 +18,31 @@ public class GameData : MonoBehaviour
     private const string LocalizationFile = "localization";
 
     public static GameData Instance { get; private set; }
+
+    /// <summary>
+    /// The player this game is played as; empty until a login sets it. Setting another id raises
+    /// OnGamePlayerChanged with it.
+    /// </summary>
+    public string GamePlayerId
+    {
+        get { return gamePlayerId; }
+        set
+        {
+            if (gamePlayerId != value)
+            {
+                gamePlayerId = value;
+                onGamePlayerChanged.Invoke(gamePlayerId);
+            }
+        }
+    }
+
+    public UnityEventString OnGamePlayerChanged
+    {
+        get { return onGamePlayerChanged; }
+    }
+
+    private string gamePlayerId = "";
+    private UnityEventString onGamePlayerChanged = new UnityEventString();
 
     private Dictionary<int, GDEquest_chapter_clientData> questChapterClientData = new Dictionary<int, GDEquest_chapter_clientData>();
     private Dictionary<string, GDEnpc_clientData> npcClientData = new Dictionary<string, GDEnpc_clientData>();
@@ -34,11 +60,26 @@ public class GameData : MonoBehaviour
         ChestStaticData.Initialize();
         GearStaticData.Initialize();
         ShopStaticData.Initialize();
+        PlayerData.Initialize();
 
         foreach (GDEquest_chapter_clientData questChapter in GDEDataManager.GetAllItems<GDEquest_chapter_clientData>())
             questChapterClientData.TryAdd(questChapter.id, questChapter);
         foreach (GDEnpc_clientData npc in GDEDataManager.GetAllItems<GDEnpc_clientData>())
             npcClientData.TryAdd(npc.Key, npc);
+    }
+
+    public bool IsGamePlayer(string playerId)
+    {
+        return gamePlayerId == playerId;
+    }
+
+    /// <summary>
+    /// A unit of that type as a player holds it before any is bought: level 1, none owned, not
+    /// upgradable.
+    /// </summary>
+    public static UnitCrewInventory CreateDefaultUnitInventory(int unitType)
+    {
+        return new UnitCrewInventory { UnitType = unitType, UnitLevel = 1, UnitQty = 0, CanBeUpgraded = false };
     }
 
     /// <summary>

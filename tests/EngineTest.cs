@@ -20,6 +20,14 @@ public abstract class EngineTest : IDisposable
     /// <summary>An inactive root to build a scene under; activate it once its fields are set.</summary>
     protected static GameObject Scene() => SceneObject("Scene", null, false);
 
+    /// <summary>An inactive root holding the start object, as the scene has it: GameData loads the data files in its Awake.</summary>
+    protected static GameObject StartScene()
+    {
+        var scene = Scene();
+        SceneObject("GameData", scene, true, typeof(GameData), typeof(GameDataSprites));
+        return scene;
+    }
+
     protected static GameObject SceneObject(string name, GameObject parent, bool active = true, params Type[] components)
     {
         var go = new GameObject(name, components);

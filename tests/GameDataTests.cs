@@ -13,14 +13,6 @@ using Xunit;
 
 public class GameDataTests : EngineTest
 {
-    /// <summary>The start object, as the scene has it: GameData loads the data files in its Awake.</summary>
-    private static GameObject StartScene()
-    {
-        var scene = Scene();
-        SceneObject("GameData", scene, true, typeof(GameData), typeof(GameDataSprites));
-        return scene;
-    }
-
     [Fact]
     public void SpellStaticDataServesLoadedSpellsAnInvalidEntryTheSpellBookAndTheFirstSpellInfo()
     {
