@@ -21,6 +21,7 @@ public class MessagesTests
             ChatMessages.ChatMessagesReflection.Descriptor, LootMessagesReflection.Descriptor,
             PlayerServiceMessagesReflection.Descriptor, ClanMessages.ClanMessagesReflection.Descriptor,
             AnnouncementMessages.AnnouncementMessagesReflection.Descriptor, SpellEffectMessagesReflection.Descriptor,
+            MassiveMessages.MassiveMessagesReflection.Descriptor,
         };
         foreach (var file in files)
         {
