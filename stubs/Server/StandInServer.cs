@@ -10,7 +10,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using ChatMessages;
-using CollectibleMessages;
 using CommonMessages;
 using GearMessages;
 using Google.Protobuf;
@@ -37,7 +36,7 @@ public sealed class StandInServer : IDisposable
     private readonly List<Player> players = new List<Player>();
     private readonly List<Connection> connections = new List<Connection>();
     private readonly Dictionary<(string, string), Channel> channels = new Dictionary<(string, string), Channel>();
-    private readonly Dictionary<int, CollectibleStaticData> collectibles = new Dictionary<int, CollectibleStaticData>();
+    private readonly Dictionary<int, CollectibleMessages.CollectibleStaticData> collectibles = new Dictionary<int, CollectibleMessages.CollectibleStaticData>();
 
     /// <summary>Listens on the loopback port; 0 picks a free one, which Port then tells.</summary>
     public StandInServer(int port = 0)
@@ -79,7 +78,7 @@ public sealed class StandInServer : IDisposable
     public void SetCollectibleTags(int collectibleId, params string[] tags)
     {
         lock (gate)
-            collectibles[collectibleId] = new CollectibleStaticData { Tags = { tags } };
+            collectibles[collectibleId] = new CollectibleMessages.CollectibleStaticData { Tags = { tags } };
     }
 
     /// <summary>Moves the player to another zone and tells its friends.</summary>
