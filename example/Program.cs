@@ -21,6 +21,12 @@ GameObject Child(string name, GameObject parent, params Type[] components)
 // The start object: loads the game data and the localization, and the static data from them.
 Child("GameData", scene, typeof(GameData), typeof(GameDataSprites));
 
+// The game's server connection, pointed at the server stand-in started here on a free loopback
+// port; the game logs in (as a guest) at start, and a label shows the game player once it is set.
+using var server = new StandInServer();
+Child("GameServer", scene).AddComponent<GameServer>().SetField("port", server.Port);
+var gamePlayerLabel = Child("GamePlayer", scene, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>();
+
 // World: a coin whose pick-up is raised on the collectible channel when the scene starts, and a
 // label listening to that channel.
 var collected = ScriptableObject.CreateInstance<GameEventCollectible>();
@@ -52,6 +58,7 @@ showOnStart.AddListener(() => dialog.SetLocalizedDialog(LEKeys.title_social_reau
 Child("ShowOnStart", scene).AddComponent<ActionOnStart>().SetField("action", showOnStart);
 
 scene.SetActive(true);
+GameData.Instance.OnGamePlayerChanged.AddListener(id => gamePlayerLabel.text = "Game player " + PlayerData.Get(id).Name + " (" + id + ")");
 
 var input = new BlockingCollection<string>();
 new Thread(() =>
@@ -68,5 +75,7 @@ while (!input.IsCompleted)
         Console.Error.WriteLine("input: " + line);
     Thread.Sleep((int)(StandInHostLoop.FrameTime * 1000));
 }
+// Lets a login still under way finish at the same frame rate, then runs the last frames.
+StandInHostLoop.StepUntil(() => GameData.Instance.GamePlayerId != "", 300, (int)(StandInHostLoop.FrameTime * 1000));
 StandInHostLoop.Step(30);
 Console.Write(StandInHostLoop.DumpScene());

@@ -2,17 +2,22 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Threading;
 using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
 using LootMessages;
+using MassiveMessages;
+using PlayerServiceMessages;
+using UI.Service;
 using UnityEngine;
 
 /// <summary>
 /// The game's connection to its server, and the services that talk through it. Requests go out
 /// with a fresh correlation id; what comes back is read on a background thread and handed to the
-/// services in Update, so their subscribers run on the main thread.
+/// services in Update, so their subscribers run on the main thread. The game logs in at start, and
+/// then loads the player's data and the server's static data and logs in to chat.
 /// </summary>
 public class GameServer : MonoBehaviour
 {
@@ -52,7 +57,35 @@ public class GameServer : MonoBehaviour
 
     private void Start()
     {
-        loginService.Login();
+        loginService.Login().Subscribe(OnLogin);
+    }
+
+    private void OnLogin(LoginResponse login)
+    {
+        playerServer.RequestInitPlayerData().Subscribe(InitPlayerData);
+        playerServer.RequestStaticData().Subscribe(staticData => CollectibleStaticData.InitializeWithServerData(staticData.Collectibles));
+        chatServer.Login();
+    }
+
+    /// <summary>Fills the registry's entry of the logged-in player from its data on the server, and makes it the game player.</summary>
+    private static void InitPlayerData(InitPlayerDataResponse data)
+    {
+        var crewInfo = data.PlayerCrewInfo;
+        var spellLoadout = data.PlayerSpellLoadout.SpellLoadout;
+        var player = PlayerData.Add(crewInfo.PlayerId, crewInfo.PlayerName, GameDataSprites.Instance.Get("player_portrait_invalid"),
+            new CrewData(crewInfo.LoadoutData), spellLoadout.Select(spell => new SpellData(spell.SpellId, level: spell.Level, locked: false)).ToList());
+        player.SetSpells(spellLoadout);
+        player.SetLevelXp(data.PlayerLevelInfo.Level, data.PlayerLevelInfo.Xp);
+        player.SetInventory(data.PlayerInventory.Inventory.ToList());
+        player.SetUnlockedSpells(data.PlayerUnlockedSpells.SpellLoadout);
+        player.SetUnlockedWaypoints(data.PlayerWaypointInfo.UnlockedWaypointIds.ToList());
+        player.SetGearInventory(data.GearInventory.GearInventoryList.ToList());
+        player.SetGearLoadout(data.GearLoadout.GearLoadoutList.ToList());
+        player.SetSkinInventory(data.SkinInventory.SkinInventoryList.ToList());
+        player.SetSkinLoadout(data.SkinLoadout.UserSkinIds);
+        foreach (var cooldown in data.PlayerNpcCooldowns)
+            player.AddOrUpdateNpcCooldown(cooldown);
+        GameData.Instance.GamePlayerId = crewInfo.PlayerId;
     }
 
     private void Update()

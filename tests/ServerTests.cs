@@ -2,9 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ChatMessages;
-using LootMessages;
+using CommonMessages;
+using GearMessages;
 using MassiveMessages;
-using SpellEffectMessages;
+using SkinMessages;
 using UnityEngine;
 using Xunit;
 
@@ -12,19 +13,23 @@ public class ServerTests : EngineTest, IDisposable
 {
     private readonly StandInServer server = new StandInServer();
 
+    public ServerTests()
+    {
+        StartScene().SetActive(true);
+    }
+
     void IDisposable.Dispose()
     {
         Dispose();
         server.Dispose();
     }
 
-    /// <summary>A scene holding GameServer pointed at the stand-in, started (so logging in).</summary>
+    /// <summary>A scene holding GameServer pointed at the stand-in; it connects now and logs in at its Start, on the next frame.</summary>
     private GameServer Connect()
     {
         var scene = Scene();
         var gameServer = SceneObject("GameServer", scene).AddComponent<GameServer>().SetField("port", server.Port);
         scene.SetActive(true);
-        StandInHostLoop.Step();
         return gameServer;
     }
 
@@ -68,11 +73,37 @@ public class ServerTests : EngineTest, IDisposable
     }
 
     [Fact]
+    public void LoginFillsPlayerDataForTheGamePlayerThenStaticDataAndChatFollow()
+    {
+        server.NewPlayerState.PlayerNpcCooldowns.Add(new PlayerNpcCooldown { NpcId = 4 });
+        server.SetCollectibleTags(1, "beach", "sea");
+        var gameServer = Connect();
+        var chatLogins = 0;
+        gameServer.GetChatServer().OnChatLogin.Subscribe(_ => chatLogins++);
+        StepUntil(() => GameData.Instance.GamePlayerId != "" && CollectibleStaticData.Get(1).Tags.Count == 2);
+
+        var player = PlayerData.Get(GameData.Instance.GamePlayerId);
+        Assert.Equal(PlayerId(gameServer), player.PlayerId);
+        Assert.Equal(("Player1", 1, 1), (player.Name, player.Level, player.GetCrewData().Hero.TypeId));
+        Assert.Equal(new[] { 1, 2 }, player.GetCrewData().Units.Select(unit => unit.TypeId));
+        Assert.Equal(new[] { 1, 2 }, player.Spells.Select(spell => spell.TypeId));
+        Assert.Equal(new[] { 1, 2 }, player.AllSpells.Where(spell => !spell.IsLocked).Select(spell => spell.TypeId));
+        Assert.Equal(1, player.GetUnitInventory(1).UnitQty);
+        Assert.Equal(new[] { 1 }, player.UnlockedWaypoints);
+        Assert.Equal(1, player.GearLoadout[GearSlotType.Weapon].GearId);
+        Assert.Equal("skin1", player.SkinLoadout[SkinSlotType.SsHead].UserSkinId);
+        Assert.NotNull(player.GetNpcCooldown(4));
+        Assert.Equal(1, chatLogins);
+        Assert.Equal(new[] { 1 }, CollectibleStaticData.GetAllAvailableInCategory("sea"));
+    }
+
+    [Fact]
     public void TwoPlayersChatAndSeeEachOtherJoinAndLeave()
     {
         var alice = Connect().GetChatServer();
         var bobServer = Connect();
         var bob = bobServer.GetChatServer();
+        StandInHostLoop.Step();
         var bobId = PlayerId(bobServer);
         var heard = new List<ChatMessage>();
         var joined = new List<string>();
@@ -99,41 +130,59 @@ public class ServerTests : EngineTest, IDisposable
         Assert.False(bob.IsConnected());
     }
 
+    /// <summary>Calls the FriendsSystem method with a loading callback and a done callback, and waits for done.</summary>
+    private static T Done<T>(Action<Action<bool>, Action<T>> call)
+    {
+        var results = new List<T>();
+        call(loading => { }, results.Add);
+        StepUntil(() => results.Count > 0);
+        return results[0];
+    }
+
+    private static void Done(Action<Action<bool>, Action> call) => Done<bool>((loading, done) => call(loading, () => done(true)));
+
     [Fact]
     public void FriendRequestAcceptedIsListedOnBothSidesWithOnlineAndLocationUpdates()
     {
         var aliceServer = Connect();
         var bobServer = Connect();
-        var alice = aliceServer.GetPlayerServer();
-        var bob = bobServer.GetPlayerServer();
+        var alice = new FriendsSystem(aliceServer.GetPlayerServer(), aliceServer.GetWorldServer(), new SocialSystem());
+        var bob = new FriendsSystem(bobServer.GetPlayerServer(), bobServer.GetWorldServer(), new SocialSystem());
+        StandInHostLoop.Step();
+        var aliceId = PlayerId(aliceServer);
         var bobId = PlayerId(bobServer);
 
-        var found = Await(alice.RequestFindFriend("PLAYER")).SearchResult.Single();
-        Assert.Equal(bobId, found.PlayerId);
-        Await(alice.RequestAddFriendByPlayerId(found.PlayerId));
-        var requester = Await(bob.RequestPendingFriendNotifications()).AddFriendNotification.Single().RequestingFriend;
-        Assert.False(Await(bob.RequestGetIfFriendByPlayerId(requester.PlayerId)).IsFriend);
-        Await(bob.RequestAcceptFriend(requester.UserId));
+        var found = Done<Dictionary<string, SocialDataHolder>>((loading, done) => alice.SearchPlayerByName("PLAYER", loading, done));
+        Assert.Equal(new[] { bobId }, found.Keys);
+        Done((loading, done) => alice.AddFriend(bobId, loading, done));
+        var pending = Done<Dictionary<string, SocialDataHolder>>((loading, done) => bob.RetrievePendingFriendsRequestsList(loading, done));
+        Assert.Equal(new[] { aliceId }, pending.Keys);
+        Assert.False(Done<bool>((loading, done) => bob.RetrieveDataIfPersonIsFriend(aliceId, loading, (isFriend, entry) => done(isFriend))));
+        Done((loading, done) => bob.AcceptFriendRequest(pending[aliceId].Entry.UserId, loading, done));
 
-        Assert.Equal(bobId, Await(alice.RequestFriendsList()).Friends.Single().PlayerId);
-        Assert.Equal(requester.PlayerId, Await(bob.RequestFriendsList()).Friends.Single().PlayerId);
-        Assert.True(Await(bob.RequestGetIfFriendByPlayerId(requester.PlayerId)).IsFriend);
-        Assert.Empty(Await(bob.RequestPendingFriendNotifications()).AddFriendNotification);
+        Assert.Equal(new[] { bobId }, Done<Dictionary<string, SocialDataHolder>>((loading, done) => alice.RetrieveFriendsList(loading, done)).Keys);
+        Assert.Equal(new[] { aliceId }, Done<Dictionary<string, SocialDataHolder>>((loading, done) => bob.RetrieveFriendsList(loading, done)).Keys);
+        Assert.True(Done<bool>((loading, done) => bob.RetrieveDataIfPersonIsFriend(aliceId, loading, (isFriend, entry) => done(isFriend))));
+        Assert.Empty(Done<Dictionary<string, SocialDataHolder>>((loading, done) => bob.RetrievePendingFriendsRequestsList(loading, done)));
 
         var locations = new List<int>();
         var online = new List<bool>();
-        aliceServer.GetWorldServer().OnFriendLocationUpdate.Subscribe(update => locations.Add(update.Friend.ZoneId));
-        alice.OnFriendOnlineStatusUpdate.Subscribe(update => online.Add(update.Friend.Online));
+        alice.OnLocationStatusUpdate().Subscribe(update => locations.Add(update.Friend.ZoneId));
+        alice.OnOnlineStatusUpdate().Subscribe(update => online.Add(update.Friend.Online));
         server.MovePlayer(bobId, 7);
         bobServer.Disconnect();
         StepUntil(() => locations.Count == 1 && online.Count == 1);
         Assert.Equal((7, false), (locations[0], online[0]));
+
+        Done((loading, done) => alice.RemoveFriend(found[bobId].Entry.UserId, loading, done));
+        Assert.Empty(Done<Dictionary<string, SocialDataHolder>>((loading, done) => alice.RetrieveFriendsList(loading, done)));
     }
 
     [Fact]
     public void BattleUpdatesFedToTheServerReachTheBattleServer()
     {
         var gameServer = Connect();
+        StandInHostLoop.Step();
         PlayerId(gameServer);
         var battle = gameServer.GetBattleServer();
         var seen = new List<string>();
