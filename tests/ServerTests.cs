@@ -141,14 +141,22 @@ public class ServerTests : EngineTest, IDisposable
 
     private static void Done(Action<Action<bool>, Action> call) => Done<bool>((loading, done) => call(loading, () => done(true)));
 
+    /// <summary>A GameServer that has started its login with that Facebook token.</summary>
+    private GameServer Connect(string facebookToken)
+    {
+        PlayerPrefs.SetString("FacebookAccessToken", facebookToken);
+        var gameServer = Connect();
+        StandInHostLoop.Step();
+        return gameServer;
+    }
+
     [Fact]
     public void FriendRequestAcceptedIsListedOnBothSidesWithOnlineAndLocationUpdates()
     {
-        var aliceServer = Connect();
-        var bobServer = Connect();
+        var aliceServer = Connect("alice");
+        var bobServer = Connect("bob");
         var alice = new FriendsSystem(aliceServer.GetPlayerServer(), aliceServer.GetWorldServer(), new SocialSystem());
         var bob = new FriendsSystem(bobServer.GetPlayerServer(), bobServer.GetWorldServer(), new SocialSystem());
-        StandInHostLoop.Step();
         var aliceId = PlayerId(aliceServer);
         var bobId = PlayerId(bobServer);
 
@@ -157,6 +165,7 @@ public class ServerTests : EngineTest, IDisposable
         Done((loading, done) => alice.AddFriend(bobId, loading, done));
         var pending = Done<Dictionary<string, SocialDataHolder>>((loading, done) => bob.RetrievePendingFriendsRequestsList(loading, done));
         Assert.Equal(new[] { aliceId }, pending.Keys);
+        Assert.Equal(("Player1", 1), (pending[aliceId].PlayerData.Name, pending[aliceId].PlayerData.Level));
         Assert.False(Done<bool>((loading, done) => bob.RetrieveDataIfPersonIsFriend(aliceId, loading, (isFriend, entry) => done(isFriend))));
         Done((loading, done) => bob.AcceptFriendRequest(pending[aliceId].Entry.UserId, loading, done));
 
@@ -173,6 +182,9 @@ public class ServerTests : EngineTest, IDisposable
         bobServer.Disconnect();
         StepUntil(() => locations.Count == 1 && online.Count == 1);
         Assert.Equal((7, false), (locations[0], online[0]));
+        Connect("bob");
+        StepUntil(() => online.Count == 2);
+        Assert.True(online[1]);
 
         Done((loading, done) => alice.RemoveFriend(found[bobId].Entry.UserId, loading, done));
         Assert.Empty(Done<Dictionary<string, SocialDataHolder>>((loading, done) => alice.RetrieveFriendsList(loading, done)));
