@@ -2,6 +2,8 @@
 // at a steady frame rate while it reads standard input, and prints the scene dump when input ends.
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using LocalizationEditor;
 using TMPro;
@@ -57,10 +59,38 @@ showOnStart.AddListener(() => questChapter.SetQuestChapter(1));
 showOnStart.AddListener(() => dialog.SetLocalizedDialog(LEKeys.title_social_reauthenticate_google, LEKeys.social_reauthenticate_google));
 Child("ShowOnStart", scene).AddComponent<ActionOnStart>().SetField("action", showOnStart);
 
+// Chat: the HUD with the newest world messages, and the chat panel with its input field and the
+// list's content and row prefabs (another player's row and the game player's own).
+var prefabs = Child("Prefabs", scene);
+prefabs.SetActive(false);
+TextMeshProUGUI Label(string name, GameObject parent) => Child(name, parent, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>();
+var chatLine = Child("ChatLine", prefabs, typeof(ChatMessageUI));
+chatLine.GetComponent<ChatMessageUI>().SetField("playerNameTextMeshProUgui", Label("Name", chatLine)).SetField("messageTextMeshProUgui", Label("Message", chatLine));
+var chatHud = Child("ChatHud", scene);
+chatHud.AddComponent<ChatHudUi>().SetField("ChatMessagePrefab", chatLine).SetField("ChatPanel", chatHud.transform);
+RectTransform ChatRow(string name)
+{
+    var row = Child(name, prefabs, typeof(RectTransform), typeof(PlayerUI), typeof(ChatMessageUI), typeof(ChatEntryUI));
+    row.GetComponent<PlayerUI>().SetField("playerNameTextMeshProUgui", Label("Name", row)).SetField("portraitImage", Child("Portrait", row, typeof(Image)).GetComponent<Image>());
+    row.GetComponent<ChatMessageUI>().SetField("messageTextMeshProUgui", Label("Message", row));
+    row.GetComponent<ChatEntryUI>().SetField("timeStampTextMeshProUgui", Label("Time", row)).SetField("onlineMarker", Child("Online", row));
+    return row.GetComponent<RectTransform>();
+}
+var chatPanel = Child("ChatPanel", scene).AddComponent<ChatPanelUi>();
+var chatRows = new ChatUIScrollRectParams
+{
+    content = Child("Content", chatPanel.gameObject, typeof(RectTransform)).GetComponent<RectTransform>(),
+    Prefab = ChatRow("ChatEntry"),
+    PrefabPlayer = ChatRow("ChatEntryPlayer"),
+};
+var chatInput = Child("Input", chatPanel.gameObject, typeof(TMP_InputField)).GetComponent<TMP_InputField>();
+chatPanel.SetField("ChatMessages", chatRows).SetField("inputField", chatInput);
+
 scene.SetActive(true);
 GameData.Instance.OnGamePlayerChanged.AddListener(id => gamePlayerLabel.text = "Game player " + PlayerData.Get(id).Name + " (" + id + ")");
 
 var input = new BlockingCollection<string>();
+var sent = new List<string>();
 new Thread(() =>
 {
     for (string line; (line = Console.ReadLine()) != null;)
@@ -71,11 +101,19 @@ new Thread(() =>
 while (!input.IsCompleted)
 {
     StandInHostLoop.Step();
+    // Each line is typed into the chat panel's input field and submitted.
     while (input.TryTake(out var line))
-        Console.Error.WriteLine("input: " + line);
+    {
+        chatInput.text = line;
+        chatPanel.OnSubmit(chatInput.text);
+        if (line != "")
+            sent.Add(line);
+    }
     Thread.Sleep((int)(StandInHostLoop.FrameTime * 1000));
 }
-// Lets a login still under way finish at the same frame rate, then runs the last frames.
-StandInHostLoop.StepUntil(() => GameData.Instance.GamePlayerId != "", 300, (int)(StandInHostLoop.FrameTime * 1000));
+// Lets a login still under way finish and the sent lines come back into the chat at the same
+// frame rate, then runs the last frames.
+StandInHostLoop.StepUntil(() => GameData.Instance.GamePlayerId != "" && sent.All(line => chatRows.Data.Any(entry => entry.Data.Message == line)),
+    300, (int)(StandInHostLoop.FrameTime * 1000));
 StandInHostLoop.Step(30);
 Console.Write(StandInHostLoop.DumpScene());

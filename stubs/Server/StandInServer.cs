@@ -94,6 +94,17 @@ public sealed class StandInServer : IDisposable
         }
     }
 
+    /// <summary>Mutes the player in chat until then (seconds since 1970): until that time its messages carry it.</summary>
+    public void MutePlayer(string playerId, long mutedUntil)
+    {
+        lock (gate)
+        {
+            var player = players.Find(p => p.Id == playerId);
+            if (player != null)
+                player.MutedUntil = mutedUntil;
+        }
+    }
+
     public void SpawnUnit(string unitId, int health, bool isPlayer) =>
         Broadcast(new UnitSpawnMessage { PlayerId = unitId, Health = health, IsPlayer = isPlayer });
 
@@ -301,8 +312,10 @@ public sealed class StandInServer : IDisposable
 
     private void Say(Player player, Channel channel, string text)
     {
-        var message = new ChatMessage { FromPlayerId = player.Id, FromPlayerUsername = player.Name, ChatChannel = channel.Id, Message = text };
-        channel.History.Add(new ChatLogEntry { ChatMessage = message, TimeStamp = DateTimeOffset.UtcNow.ToUnixTimeSeconds() });
+        var now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        var message = new ChatMessage { FromPlayerId = player.Id, FromPlayerUsername = player.Name, ChatChannel = channel.Id, Message = text,
+            MutedUntil = player.MutedUntil > now ? player.MutedUntil : 0 };
+        channel.History.Add(new ChatLogEntry { ChatMessage = message, TimeStamp = now });
         SendTo(channel.Members, message);
     }
 
@@ -337,6 +350,7 @@ public sealed class StandInServer : IDisposable
         public string UserId;
         public InitPlayerDataResponse State;
         public int ZoneId;
+        public long MutedUntil;
         public Connection Connection;
         public readonly HashSet<Player> Friends = new HashSet<Player>();
         /// <summary>The players who asked to be this player's friends, oldest first.</summary>
