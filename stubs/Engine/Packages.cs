@@ -1,6 +1,6 @@
 // Stand-ins for packages that no registry serves and that the game's code only names:
-// AdvancedInspector (inspector attributes), PlayMaker, RSG and Mr.Fork (imported namespaces), and
-// the Google Play services types of the Android bindings.
+// AdvancedInspector (inspector attributes), PlayMaker and RSG (imported namespaces), and the
+// Google Play services types of the Android bindings.
 using System;
 
 namespace AdvancedInspector
@@ -28,8 +28,6 @@ namespace AdvancedInspector
 namespace HutongGames.PlayMaker.Actions { internal class Imported { } }
 
 namespace RSG { internal class Imported { } }
-
-namespace Mr.Fork { internal class Imported { } }
 
 namespace Com.Google.Android.Gms.Common.Api
 {
