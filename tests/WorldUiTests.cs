@@ -1,5 +1,12 @@
+using System.Collections.Generic;
+using System.Linq;
+using GearMessages;
+using LocalizationEditor;
+using LootMessages;
 using Mr.Fork;
+using TMPro;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 public class WorldUiTests : EngineTest
@@ -48,5 +55,124 @@ public class WorldUiTests : EngineTest
         Assert.Same(model, holder.transform.GetChild(0));
         Object.Destroy(model.gameObject);
         Assert.Same(second, characters.Get("villager2"));
+    }
+
+    private static T Ui<T>(string name, GameObject parent, params System.Type[] more) where T : Component =>
+        SceneObject(name, parent, true, more.Append(typeof(T)).ToArray()).GetComponent<T>();
+
+    /// <summary>The nameplate manager as the scene has it: a template a kind of plate, each under an inactive holder.</summary>
+    private static NameplateUIManager Nameplates(GameObject scene, CharacterRuntimeDictionary characters, NameplateRuntimeDictionary nameplates)
+    {
+        var templates = SceneObject("Templates", scene, false);
+        GameObject Template(string name)
+        {
+            var plate = SceneObject(name, templates);
+            plate.AddComponent<NameplateUI>().SetField("nameplates", nameplates)
+                .SetField("nameText", Ui<TextMeshProUGUI>("Name", plate)).SetField("levelText", Ui<TextMeshProUGUI>("Level", plate));
+            return plate;
+        }
+        return SceneObject("Nameplates", scene).AddComponent<NameplateUIManager>()
+            .SetField("characters", characters).SetField("nameplates", nameplates)
+            .SetField("UINameplateNPCPoolTemplate", Template("NpcPlate")).SetField("UINameplateVillagerPoolTemplate", Template("VillagerPlate"))
+            .SetField("UINameplatePlayerPoolTemplate", Template("GamePlayerPlate")).SetField("UINameplatePoolTemplate", Template("PlayerPlate"));
+    }
+
+    private static IEnumerable<string> Plates(NameplateUIManager manager) => manager.transform.Cast<Transform>()
+        .Select(plate => string.Join(" ", plate.GetComponentsInChildren<TextMeshProUGUI>().Select(t => t.text).Prepend(plate.name)));
+
+    [Fact]
+    public void NameplatesTakeTheTemplateOfTheirKindShowNameAndLevelAndFollowTheCharacter()
+    {
+        var scene = StartScene();
+        var characters = ScriptableObject.CreateInstance<CharacterRuntimeDictionary>();
+        var manager = Nameplates(scene, characters, ScriptableObject.CreateInstance<NameplateRuntimeDictionary>());
+        scene.SetActive(true);
+        GameData.Instance.GamePlayerId = "me";
+        PlayerData.Add("merchant", "npc1", 3, CrewType.Npc);
+        PlayerData.Add("guard", "npc2", 1, CrewType.Villager);
+        PlayerData.Add("me", "Ann", 7);
+        PlayerData.Add("you", "Bob", 2);
+        foreach (var id in new[] { "merchant", "guard", "me", "you" })
+        {
+            Spawn(characters, id);
+            manager.OnCharacterSpawned(id);
+        }
+
+        Assert.Equal(new[] { "NpcPlate(Clone) Merchant 3", "VillagerPlate(Clone) Guard 1", "GamePlayerPlate(Clone) Ann 7", "PlayerPlate(Clone) Bob 2" },
+            Plates(manager));
+        characters.Get("me").transform.position = new Vector3(1, 2, 3);
+        StandInHostLoop.Step();
+        Assert.Equal(new Vector3(1, 2, 3), manager.transform.GetChild(2).position);
+    }
+
+    [Fact]
+    public void NameplateSecondSpawnIsRefusedDespawnDestroysThePlateAndKillDestroysAll()
+    {
+        var scene = StartScene();
+        var characters = ScriptableObject.CreateInstance<CharacterRuntimeDictionary>();
+        var nameplates = ScriptableObject.CreateInstance<NameplateRuntimeDictionary>();
+        var manager = Nameplates(scene, characters, nameplates);
+        scene.SetActive(true);
+        var merchant = Spawn(characters, "merchant");
+        Spawn(characters, "you");
+        PlayerData.Add("merchant", "npc1", 3, CrewType.Npc);
+
+        manager.OnCharacterSpawned("merchant");
+        manager.OnCharacterSpawned("merchant");
+        Assert.Single(Plates(manager));
+        manager.OnCharacterDespawned("merchant");
+        Assert.Empty(Plates(manager));
+        Assert.False(nameplates.Exists(merchant.transform));
+
+        manager.OnCharacterSpawned("merchant");
+        manager.OnCharacterSpawned("you");
+        Assert.Equal(2, Plates(manager).Count());
+        manager.Kill();
+        Assert.Empty(Plates(manager));
+    }
+
+    /// <summary>The hero panel: the hero's name, level and gear, the hero as a unit, and the player's portrait.</summary>
+    private static GameHeroUI HeroPanel(GameObject scene)
+    {
+        var hero = SceneObject("Hero", scene);
+        var info = SceneObject("Info", hero);
+        info.AddComponent<HeroInfoUI>().SetField("heroName", Ui<LELocalize>("Name", info, typeof(TextMeshProUGUI)))
+            .SetField("heroLevel", Ui<TextMeshProUGUI>("Level", info)).SetField("gearIcons", new[] { Ui<Image>("Gear", info) });
+        var unit = SceneObject("Unit", hero);
+        unit.AddComponent<UnitUI>().SetField("portrait", Ui<Image>("Portrait", unit))
+            .SetField("unitName", Ui<LELocalize>("Name", unit, typeof(TextMeshProUGUI))).SetField("unitLevel", Ui<TextMeshProUGUI>("Level", unit));
+        var portrait = SceneObject("Portrait", hero);
+        portrait.AddComponent<HeroPortraitUI>().SetField("portrait", Ui<Image>("Image", portrait));
+        return hero.AddComponent<GameHeroUI>();
+    }
+
+    private static string Shown(GameHeroUI hero) => string.Join(" ", hero.GetComponentsInChildren<TextMeshProUGUI>().Select(t => t.text)
+        .Concat(hero.GetComponentsInChildren<Image>().Select(i => i.sprite.name)));
+
+    [Fact]
+    public void GameHeroUIRendersAtStartOnLevelGearAndHeroChangesAndRebindsToTheNewGamePlayer()
+    {
+        var scene = StartScene();
+        var hero = HeroPanel(scene);
+        scene.SetActive(true);
+        var me = PlayerData.Add("me", "Ann", 3);
+        me.GetCrewData().Hero.TypeId = 1;
+        me.SetGearLoadout(new List<GearInventoryItem> { new GearInventoryItem { GearId = 1 } });
+        var you = PlayerData.Add("you", "Bob", 2);
+        you.GetCrewData().Hero.TypeId = 2;
+        GameData.Instance.GamePlayerId = "me";
+
+        StandInHostLoop.Step();
+        Assert.Equal("Knight 3 Knight 3 gear_sword_icon unit_knight_portrait player_portrait_invalid", Shown(hero));
+        me.SetLevelXp(4, 0);
+        me.SetGearLoadout(new List<GearInventoryItem> { new GearInventoryItem { GearId = 2 } });
+        me.GetCrewData().Hero.TypeId = 2;
+        me.Portrait = GameDataSprites.Instance.Get("ann_photo");
+        Assert.Equal("Archer 4 Archer 4 gear_shield_icon unit_archer_portrait ann_photo", Shown(hero));
+
+        GameData.Instance.GamePlayerId = "you";
+        me.SetLevelXp(9, 0);
+        me.Portrait = GameDataSprites.Instance.Get("ann_photo_2");
+        Assert.Equal("Archer 2 Archer 2 unit_archer_portrait player_portrait_invalid", Shown(hero));
     }
 }
