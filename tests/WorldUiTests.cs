@@ -9,8 +9,16 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-public class WorldUiTests : EngineTest
+public class WorldUiTests : EngineTest, System.IDisposable
 {
+    private readonly StandInServer server = new StandInServer();
+
+    void System.IDisposable.Dispose()
+    {
+        Dispose();
+        server.Dispose();
+    }
+
     /// <summary>A character as the game's spawner makes it: set up inactive, then activated so it registers itself.</summary>
     private static Character Spawn(CharacterRuntimeDictionary characters, string instanceId, bool isEnemy = false, params System.Type[] childComponents)
     {
@@ -28,7 +36,7 @@ public class WorldUiTests : EngineTest
     {
         var characters = ScriptableObject.CreateInstance<CharacterRuntimeDictionary>();
         SceneObject("Camera", null, true, typeof(Camera)).transform.position = new Vector3(0, 0, -10);
-        var first = Spawn(characters, "villager1", false, typeof(TiltToLookAtCamera));
+        Spawn(characters, "villager1", false, typeof(TiltToLookAtCamera));
         var second = Spawn(characters, "villager2", false, typeof(TiltToLookAtCamera));
         second.transform.position = new Vector3(5, 0, 0);
         var scene = Scene();
@@ -174,5 +182,105 @@ public class WorldUiTests : EngineTest
         me.SetLevelXp(9, 0);
         me.Portrait = GameDataSprites.Instance.Get("ann_photo_2");
         Assert.Equal("Archer 2 Archer 2 unit_archer_portrait player_portrait_invalid", Shown(hero));
+    }
+
+    private static Slider HealthSlider(string name, GameObject parent)
+    {
+        var slider = Ui<Slider>(name, parent);
+        slider.fillRect = (RectTransform)Ui<Image>("Fill", slider.gameObject, typeof(RectTransform)).transform;
+        return slider;
+    }
+
+    private static Color Fill(Slider slider) => slider.fillRect.GetComponent<Image>().color;
+
+    /// <summary>
+    /// The battle health bars, logged in to the server stand-in: the side sliders, running from red to
+    /// green below a quarter, and the unit bar template under an inactive holder.
+    /// </summary>
+    private (BattleHealthUIManager, Slider player, Slider enemy) BattleHealth(CharacterRuntimeDictionary characters)
+    {
+        var scene = StartScene();
+        SceneObject("GameServer", scene).AddComponent<GameServer>().SetField("port", server.Port);
+        var template = SceneObject("UnitBar", SceneObject("Templates", scene, false));
+        template.AddComponent<BattleUnitHealthBar>().SetField("healthSlider", HealthSlider("Slider", template));
+        Slider player = HealthSlider("Player", scene), enemy = HealthSlider("Enemy", scene);
+        var manager = SceneObject("BattleHealth", scene).AddComponent<BattleHealthUIManager>()
+            .SetField("playerHealthSlider", player).SetField("enemyHealthSlider", enemy)
+            .SetField("maxHealthColor", Color.green).SetField("minHealthColor", Color.red)
+            .SetField("battleHealthBarTemplate", template).SetField("characters", characters);
+        scene.SetActive(true);
+        StepUntil(() => GameData.Instance.GamePlayerId != "");
+        return (manager, player, enemy);
+    }
+
+    private static void StepUntil(System.Func<bool> condition) => Assert.True(StandInHostLoop.StepUntil(condition, 1000, 1));
+
+    private static string[] Bars(BattleHealthUIManager manager) => manager.GetComponentsInChildren<BattleUnitHealthBar>()
+        .Select(bar => bar.GetComponentInChildren<Slider>()).Select(s => s.value + "/" + s.maxValue + " " + Fill(s)).ToArray();
+
+    [Fact]
+    public void BattleSideSlidersSumTheirUnitsAndMoveWithDamageAndHealsAsTheUnitBarsDo()
+    {
+        var characters = ScriptableObject.CreateInstance<CharacterRuntimeDictionary>();
+        var (manager, player, enemy) = BattleHealth(characters);
+        Spawn(characters, "knight");
+        Spawn(characters, "wolf", true).transform.position = new Vector3(4, 0, 0);
+
+        server.SpawnUnit("knight", 100, true);
+        server.SpawnUnit("archer", 50, true);
+        server.SpawnUnit("wolf", 80, false);
+        StepUntil(() => Bars(manager).Length == 2);
+        Assert.Equal((150f, 150f, 80f), (player.maxValue, player.value, enemy.maxValue));
+        server.DamageUnit("knight", 70);
+        StepUntil(() => player.value == 120);
+        server.ModifyUnitHP("knight", 90);
+        StepUntil(() => player.value == 140);
+
+        Assert.Equal(new[] { "90/100 " + Color.green, "80/80 " + Color.red }, Bars(manager));
+        Assert.Equal(new Vector3(4, 0, 0), manager.transform.GetChild(1).position);
+    }
+
+    [Fact]
+    public void BattleFillColourChangesOnlyBelowTheThresholdAndDespawnRemovesOnlyTheBar()
+    {
+        var characters = ScriptableObject.CreateInstance<CharacterRuntimeDictionary>();
+        var (manager, player, _) = BattleHealth(characters);
+        Spawn(characters, "knight");
+        server.SpawnUnit("knight", 100, true);
+        StepUntil(() => Bars(manager).Length == 1);
+
+        server.DamageUnit("knight", 30);
+        StepUntil(() => player.value == 30);
+        Assert.Equal(Color.white, Fill(player));
+        server.DamageUnit("knight", 10);
+        StepUntil(() => player.value == 10);
+        Assert.Equal(Color.Lerp(Color.red, Color.green, 0.4f), Fill(player));
+
+        manager.OnCharacterDespawned("knight");
+        Assert.Empty(Bars(manager));
+        server.ModifyUnitHP("knight", 60);
+        StepUntil(() => player.value == 60);
+        Assert.Equal(100, player.maxValue);
+    }
+
+    [Fact]
+    public void BattleUnitBarWaitsForItsCharacterToRegisterAndForItsDirectorsInit()
+    {
+        var characters = ScriptableObject.CreateInstance<CharacterRuntimeDictionary>();
+        var (manager, _, enemy) = BattleHealth(characters);
+        server.SpawnUnit("wolf", 80, false);
+        StepUntil(() => enemy.maxValue == 80);
+        StandInHostLoop.Step(3);
+        Assert.Empty(Bars(manager));
+
+        var wolf = Spawn(characters, "wolf", true, typeof(CharacterDirector));
+        var director = wolf.transform.GetChild(0).gameObject;
+        director.SetActive(false);
+        StandInHostLoop.Step(3);
+        Assert.Empty(Bars(manager));
+
+        director.SetActive(true);
+        StandInHostLoop.Step(2);
+        Assert.Equal(new[] { "80/80 " + Color.red }, Bars(manager));
     }
 }
