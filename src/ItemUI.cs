@@ -175,7 +175,7 @@ public class ItemUI : MonoBehaviour
                 itemIcon.sprite = currencySd.Icon;
             }
 
-            SetQuantity(item.ItemQty, showQty);
+            SetQuantity(item.ItemQty, showQty: showQty);
 
             if (itemName != null)
             {

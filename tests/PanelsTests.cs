@@ -1,7 +1,11 @@
 using System.Collections.Generic;
 using CommonMessages;
+using LocalizationEditor;
+using TMPro;
+using UI.Shop;
 using UnityEngine;
 using UnityEngine.Events;
+using UnityEngine.UI;
 using Xunit;
 
 public class PanelsTests : EngineTest
@@ -41,5 +45,141 @@ public class PanelsTests : EngineTest
         stringEvent.Raise("Unheard");
 
         Assert.Equal(new[] { "raised", "bool True", "string Splash", "string No connection", "2 items False Chest" }, calls);
+    }
+
+    private static readonly Color Rare = new Color(1, 0.5f, 0);
+
+    /// <summary>An item as the prefab has it; children: Icon, Name, Qty, Rarity, RarityBanner, Bonus.</summary>
+    private static ItemUI NewItemUI(GameObject parent)
+    {
+        var look = ScriptableObject.CreateInstance<ChestRewardsData>();
+        look.RarityTintColor[ItemRarity.Common] = Color.white;
+        look.RarityTintColor[ItemRarity.Any] = Color.red;
+        look.RarityTintColor[(ItemRarity)2] = Rare;
+        look.RarityTextKey[ItemRarity.Common] = look.RarityTextKey[ItemRarity.Any] = look.RarityTextKey[(ItemRarity)2] = "item_rarity_rare";
+        var item = SceneObject("Item", parent);
+        T Part<T>(string name, params System.Type[] more) =>
+            SceneObject(name, item, true, more).AddComponent(typeof(T)) is T part ? part : default;
+        return item.AddComponent<ItemUI>().SetField("chestRewardsData", look)
+            .SetField("itemIcon", Part<Image>("Icon")).SetField("itemName", Part<LELocalize>("Name", typeof(TextMeshProUGUI)))
+            .SetField("itemQty", Part<Text>("Qty")).SetField("RarityText", Part<TextMeshProUGUI>("Rarity"))
+            .SetField("RarityBanner", Part<Image>("RarityBanner")).SetField("bonusBanner", SceneObject("Bonus", item))
+            .SetField("xpSprite", Sprite.Create(new Texture2D(1, 1) { name = "xp_icon" }, new Rect(0, 0, 1, 1), new UnityEngine.Vector2(0.5f, 0.5f)))
+            .SetField("xpNameKey", "item_xp_name");
+    }
+
+    private static T ItemPart<T>(ItemUI itemUI, int child) => itemUI.transform.GetChild(child).GetComponent<T>();
+
+    /// <summary>The icon (or "hidden"), the name and the quantity label.</summary>
+    private static string Shown(ItemUI itemUI)
+    {
+        var icon = ItemPart<Image>(itemUI, 0);
+        return (icon.gameObject.activeSelf ? icon.sprite.name : "hidden") + " | " + ItemPart<TextMeshProUGUI>(itemUI, 1).text + " | " + ItemPart<Text>(itemUI, 2).text;
+    }
+
+    private static ItemUI StartedItemUI()
+    {
+        var scene = StartScene();
+        var itemUI = NewItemUI(scene);
+        scene.SetActive(true);
+        return itemUI;
+    }
+
+    [Fact]
+    public void ItemUIShowsEachItemTypeWithItsIconNameAndQuantity()
+    {
+        var itemUI = StartedItemUI();
+        string Show(ItemType type, int id, int qty, bool showQty = true)
+        {
+            itemUI.SetItem(new Item { ItemType = type, ItemId = id, ItemQty = qty }, showQty);
+            return Shown(itemUI);
+        }
+
+        Assert.Equal("currency_gold_icon | Gold | 100", Show(ItemType.Currency, 1, 100));
+        Assert.Equal("currency_gem_icon | Gems | ", Show(ItemType.Currency, 2, 5, showQty: false));
+        Assert.Equal("unit_archer_portrait | Archer | 3", Show(ItemType.Unit, 2, 3));
+        Assert.Equal("chest_golden_icon | Golden Chest | 1", Show(ItemType.Chest, 2, 4));
+        Assert.Equal("xp_icon | XP | 250", Show(ItemType.Xp, 0, 250));
+        Assert.Equal("gear_sword_icon | Sword | ", Show(ItemType.Gear, 1, 7));
+        Assert.False(itemUI.transform.GetChild(5).gameObject.activeSelf);
+        itemUI.SetItem(new Item { ItemType = ItemType.Unit, ItemId = 1, ItemQty = 2, ItemMultiplier = 2 });
+        Assert.True(itemUI.transform.GetChild(5).gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void ItemUIHidesOnlyTheIconForANullItemAndTheIconForAZeroQuantity()
+    {
+        var itemUI = StartedItemUI();
+        itemUI.SetItem(new Item { ItemType = ItemType.Unit, ItemId = 1, ItemQty = 2 });
+
+        itemUI.SetItem(null);
+        Assert.Equal("hidden | Knight | 2", Shown(itemUI));
+        itemUI.SetItem(new Item { ItemType = ItemType.Currency, ItemId = 1, ItemQty = 0 });
+        Assert.Equal("hidden | Gold | ", Shown(itemUI));
+    }
+
+    [Fact]
+    public void ItemUITintsTheRarityBannerAndLabelsOnlyRaritiesOtherThanCommonAndAny()
+    {
+        var itemUI = StartedItemUI();
+        string Rarity(ItemRarity rarity)
+        {
+            itemUI.SetItem(new Item { ItemType = ItemType.Chest, ItemId = 1, ItemRarity = rarity });
+            return ItemPart<Image>(itemUI, 4).color + " " + ItemPart<TextMeshProUGUI>(itemUI, 3).text;
+        }
+
+        Assert.Equal(Rare + " Rare", Rarity((ItemRarity)2));
+        Assert.Equal(Color.red + " ", Rarity(ItemRarity.Any));
+        Assert.Equal(Color.white + " ", Rarity(ItemRarity.Common));
+    }
+
+    [Fact]
+    public void ItemUIShowsAShopEntryFromItsShopDataAndOtherwiseTheItem()
+    {
+        var itemUI = StartedItemUI();
+        var gems = new Item { ItemType = ItemType.Currency, ItemId = 2, ItemQty = 30 };
+
+        itemUI.SetShopItem(1, gems);
+        Assert.Equal("currency_gem_icon | Gems | 30", Shown(itemUI));
+        itemUI.SetShopItem(101, gems);
+        Assert.Equal("shop_gems_icon | Gems | ", Shown(itemUI));
+    }
+
+    [Fact]
+    public void ItemUIMultipliesTheItemsOwnQuantityInGreenWithoutCompounding()
+    {
+        var itemUI = StartedItemUI();
+        itemUI.SetItem(new Item { ItemType = ItemType.Unit, ItemId = 1, ItemQty = 5 });
+
+        itemUI.MultiplyQuantity(3);
+        itemUI.MultiplyQuantity(3);
+        Assert.Equal("unit_knight_portrait | Knight | 15", Shown(itemUI));
+        Assert.Equal(Color.green, ItemPart<Text>(itemUI, 2).color);
+    }
+
+    [Fact]
+    public void ClanChestPreviewListsTheRewardsInPlaceOfThePreviousOnesWithTheTierLabelAndGlow()
+    {
+        var scene = StartScene();
+        var template = NewItemUI(SceneObject("Templates", scene, false));
+        var rewards = SceneObject("Rewards", scene);
+        var style = ScriptableObject.CreateInstance<ClanEventStyle>();
+        style.TierChestGlow = new[] { Color.white, Color.green, Rare };
+        var tier = SceneObject("Tier", scene, true, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>();
+        var glow = SceneObject("Glow", scene, true, typeof(Image)).GetComponent<Image>();
+        var preview = SceneObject("ClanChestPreview", scene).AddComponent<ClanChestPreviewUi>()
+            .SetField("itemTemplate", template).SetField("rewardContainer", rewards.transform)
+            .SetField("TierText", tier).SetField("ChestGlow", glow).SetField("ClanEventStyle", style);
+        scene.SetActive(true);
+        ShopMessages.ChestRewards Reward(ItemType type, int id, int qty) =>
+            new ShopMessages.ChestRewards { Item = new Item { ItemType = type, ItemId = id, ItemQty = qty } };
+
+        preview.Setup(new[] { Reward(ItemType.Currency, 2, 9) }, 1);
+        preview.Setup(new[] { Reward(ItemType.Currency, 1, 500), Reward(ItemType.Unit, 3, 2) }, 2);
+
+        Assert.Equal(2, rewards.transform.childCount);
+        Assert.Equal("currency_gold_icon | Gold | 500", Shown(rewards.transform.GetChild(0).GetComponent<ItemUI>()));
+        Assert.Equal("unit_wolf_portrait | Wolf | 2", Shown(rewards.transform.GetChild(1).GetComponent<ItemUI>()));
+        Assert.Equal(("Tier 2", Rare), (tier.text, glow.color));
     }
 }
