@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
+using CommonMessages;
 using LocalizationEditor;
 using TMPro;
 using UnityEngine;
@@ -50,6 +51,44 @@ var showOnStart = new UnityEvent();
 showOnStart.AddListener(() => questChapter.SetQuestChapter(1));
 showOnStart.AddListener(() => dialog.SetLocalizedDialog(LEKeys.title_social_reauthenticate_google, LEKeys.social_reauthenticate_google));
 Child("ShowOnStart", scene).AddComponent<ActionOnStart>().SetField("action", showOnStart);
+
+// Rewards: an item, and the clan chest preview listing a chest's rewards made from an item
+// template, both filled at start.
+var rewardLook = ScriptableObject.CreateInstance<UI.Shop.ChestRewardsData>();
+rewardLook.RarityTintColor[ItemRarity.Common] = rewardLook.RarityTintColor[ItemRarity.Any] = Color.white;
+ItemUI NewItemUI(GameObject parent)
+{
+    var item = Child("Item", parent);
+    return item.AddComponent<ItemUI>().SetField("chestRewardsData", rewardLook)
+        .SetField("itemIcon", Child("Icon", item, typeof(Image)).GetComponent<Image>())
+        .SetField("itemName", Child("Name", item, typeof(TextMeshProUGUI), typeof(LELocalize)).GetComponent<LELocalize>())
+        .SetField("itemQtyTextMeshProUgui", Child("Qty", item, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>());
+}
+var itemUI = NewItemUI(scene);
+var templates = Child("Templates", scene);
+templates.SetActive(false);
+var clanStyle = ScriptableObject.CreateInstance<ClanEventStyle>();
+clanStyle.TierChestGlow = new[] { Color.white, Color.green };
+var chestPreview = Child("ClanChestPreview", scene);
+var clanChestPreview = chestPreview.AddComponent<ClanChestPreviewUi>()
+    .SetField("itemTemplate", NewItemUI(templates)).SetField("rewardContainer", Child("Rewards", chestPreview).transform)
+    .SetField("TierText", Child("Tier", chestPreview, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>())
+    .SetField("ChestGlow", Child("Glow", chestPreview, typeof(Image)).GetComponent<Image>()).SetField("ClanEventStyle", clanStyle);
+showOnStart.AddListener(() => itemUI.SetItem(new Item { ItemType = ItemType.Chest, ItemId = 2 }));
+showOnStart.AddListener(() => clanChestPreview.Setup(new[]
+{
+    new ShopMessages.ChestRewards { Item = new Item { ItemType = ItemType.Currency, ItemId = 1, ItemQty = 500 } },
+    new ShopMessages.ChestRewards { Item = new Item { ItemType = ItemType.Unit, ItemId = 2, ItemQty = 3 } },
+}, 1));
+
+// The UI event channels; a notice label shows what is raised on notifyPlayer.
+var uiEvents = ScriptableObject.CreateInstance<UIEvents>();
+uiEvents.notifyPlayer = ScriptableObject.CreateInstance<GameEventErrorMessage>();
+var notice = Child("Notice", scene, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>();
+var showNotice = new UnityEventString();
+showNotice.AddListener(message => notice.text = message);
+Child("NotifyPlayerListener", scene).AddComponent<GameEventListenerErrorMessage>()
+    .SetField("gameEvent", uiEvents.notifyPlayer).SetField("response", showNotice);
 
 scene.SetActive(true);
 
