@@ -8,6 +8,7 @@ using LocalizationEditor;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
+using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
 var scene = new GameObject("Scene");
@@ -95,6 +96,21 @@ var showNotice = new UnityEventString();
 showNotice.AddListener(message => notice.text = message);
 Child("NotifyPlayerListener", scene).AddComponent<GameEventListenerErrorMessage>()
     .SetField("gameEvent", uiEvents.notifyPlayer).SetField("response", showNotice);
+
+// The re-authentication dialog, closed until the server refuses a sign-in token; a scene change
+// it raises loads that scene.
+var changeScene = ScriptableObject.CreateInstance<GameEventString>();
+var loadScene = new UnityEventString();
+loadScene.AddListener(SceneManager.LoadScene);
+Child("ChangeSceneListener", scene).AddComponent<GameEventListenerString>()
+    .SetField("gameEvent", changeScene).SetField("response", loadScene);
+var reauthentication = Child("Reauthentication", scene);
+var reauthenticationRoot = Child("Dialog", reauthentication);
+reauthenticationRoot.SetActive(false);
+reauthentication.AddComponent<ConnectPlatformReauthenticationUI>().SetField("root", reauthenticationRoot)
+    .SetField("gameEventChangeScene", changeScene)
+    .SetField("textTitle", Child("Title", reauthenticationRoot, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>())
+    .SetField("textContent", Child("Content", reauthenticationRoot, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>());
 
 scene.SetActive(true);
 GameData.Instance.OnGamePlayerChanged.AddListener(id => gamePlayerLabel.text = "Game player " + PlayerData.Get(id).Name + " (" + id + ")");

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using CommonMessages;
 using LocalizationEditor;
@@ -15,7 +16,7 @@ public class PanelsTests : EngineTest
     {
         var scene = Scene();
         var calls = new List<string>();
-        T Channel<T>(System.Type listener, string name, object response) where T : ScriptableObject
+        T Channel<T>(Type listener, string name, object response) where T : ScriptableObject
         {
             var channel = ScriptableObject.CreateInstance<T>();
             SceneObject(name, scene).AddComponent(listener).SetField("gameEvent", channel).SetField("response", response);
@@ -58,7 +59,7 @@ public class PanelsTests : EngineTest
         look.RarityTintColor[(ItemRarity)2] = Rare;
         look.RarityTextKey[ItemRarity.Common] = look.RarityTextKey[ItemRarity.Any] = look.RarityTextKey[(ItemRarity)2] = "item_rarity_rare";
         var item = SceneObject("Item", parent);
-        T Part<T>(string name, params System.Type[] more) =>
+        T Part<T>(string name, params Type[] more) =>
             SceneObject(name, item, true, more).AddComponent(typeof(T)) is T part ? part : default;
         return item.AddComponent<ItemUI>().SetField("chestRewardsData", look)
             .SetField("itemIcon", Part<Image>("Icon")).SetField("itemName", Part<LELocalize>("Name", typeof(TextMeshProUGUI)))
@@ -181,5 +182,82 @@ public class PanelsTests : EngineTest
         Assert.Equal("currency_gold_icon | Gold | 500", Shown(rewards.transform.GetChild(0).GetComponent<ItemUI>()));
         Assert.Equal("unit_wolf_portrait | Wolf | 2", Shown(rewards.transform.GetChild(1).GetComponent<ItemUI>()));
         Assert.Equal(("Tier 2", Rare), (tier.text, glow.color));
+    }
+
+    /// <summary>The start object, GameServer pointed at the server and the re-authentication dialog (closed); scene changes go to the list.</summary>
+    private static ConnectPlatformReauthenticationUI ReauthenticationScene(StandInServer server, List<string> scenes)
+    {
+        var scene = StartScene();
+        SceneObject("GameServer", scene).AddComponent<GameServer>().SetField("port", server.Port);
+        var changeScene = ScriptableObject.CreateInstance<GameEventString>();
+        var loadScene = new UnityEventString();
+        loadScene.AddListener(scenes.Add);
+        SceneObject("ChangeSceneListener", scene).AddComponent<GameEventListenerString>()
+            .SetField("gameEvent", changeScene).SetField("response", loadScene);
+        var reauthentication = SceneObject("Reauthentication", scene);
+        var root = SceneObject("Dialog", reauthentication, false);
+        var dialog = reauthentication.AddComponent<ConnectPlatformReauthenticationUI>().SetField("root", root)
+            .SetField("gameEventChangeScene", changeScene)
+            .SetField("textTitle", SceneObject("Title", root, true, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>())
+            .SetField("textContent", SceneObject("Content", root, true, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>());
+        scene.SetActive(true);
+        return dialog;
+    }
+
+    private static void StepUntil(Func<bool> condition) => Assert.True(StandInHostLoop.StepUntil(condition, 1000, 1));
+
+    [Theory]
+    [InlineData("FacebookAccessToken", "Sign in to Facebook", "Your Facebook session")]
+    [InlineData("GoogleId", "Sign in to Google Play", "Your Google Play session")]
+    [InlineData("GameCenterId", "Sign in to Game Center", "Your Game Center session")]
+    public void RefusedPlatformTokenOpensTheDialogWhoseSignInSavesTheNewTokenAndGoesToSplash(string tokenKey, string title, string content)
+    {
+        using var server = new StandInServer();
+        server.RefuseToken("revoked");
+        PlayerPrefs.SetString(tokenKey, "revoked");
+        var scenes = new List<string>();
+        var dialog = ReauthenticationScene(server, scenes);
+        var root = dialog.transform.GetChild(0).gameObject;
+        void NextSignIn(string token)
+        {
+            if (tokenKey == "FacebookAccessToken") FacebookHelper.NextSignInResult = token;
+            else if (tokenKey == "GoogleId") GPGS.NextSignInResult = token;
+            else GameCenter.NextSignInResult = token;
+        }
+
+        StepUntil(() => root.activeSelf);
+        Assert.Equal(title, root.transform.GetChild(0).GetComponent<TextMeshProUGUI>().text);
+        Assert.StartsWith(content, root.transform.GetChild(1).GetComponent<TextMeshProUGUI>().text);
+        NextSignIn("");
+        dialog.OnReauthenticateClicked();
+        StandInHostLoop.Step(3);
+        Assert.True(root.activeSelf);
+        Assert.Equal(("revoked", 0), (PlayerPrefs.GetString(tokenKey), scenes.Count));
+        dialog.OnCancelClicked();
+        Assert.Equal(new[] { "Splash" }, scenes);
+
+        root.SetActive(false);
+        GameServer.Instance.GetLoginService().Login();
+        StepUntil(() => root.activeSelf);
+        NextSignIn("renewed");
+        dialog.OnReauthenticateClicked();
+        StepUntil(() => scenes.Count == 2);
+        Assert.Equal(("renewed", "Splash"), (PlayerPrefs.GetString(tokenKey), scenes[1]));
+    }
+
+    [Fact]
+    public void AnotherLoginErrorLeavesTheReauthenticationDialogClosed()
+    {
+        using var server = new StandInServer { InMaintenance = true };
+        var scenes = new List<string>();
+        var dialog = ReauthenticationScene(server, scenes);
+        var errors = new List<Exception>();
+        GameServer.Instance.GetLoginService().OnMassiveLoginError.Subscribe(errors.Add);
+
+        StepUntil(() => errors.Count == 1);
+        Assert.False(dialog.transform.GetChild(0).gameObject.activeSelf);
+        dialog.OnReauthenticateClicked();
+        StandInHostLoop.Step(3);
+        Assert.Empty(scenes);
     }
 }

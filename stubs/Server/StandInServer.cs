@@ -74,6 +74,9 @@ public sealed class StandInServer : IDisposable
             refusedTokens.Add(token);
     }
 
+    /// <summary>While set, every login is answered with ServerMaintenance.</summary>
+    public bool InMaintenance { get; set; }
+
     /// <summary>The server's data of a collectible, sent in every StaticDataResponse.</summary>
     public void SetCollectibleTags(int collectibleId, params string[] tags)
     {
@@ -235,9 +238,11 @@ public sealed class StandInServer : IDisposable
         return null;
     }
 
-    /// <summary>An empty or refused token of a sign-in platform gets that platform's error; else the token's player, made at its first login (an empty guest token makes a new one each time).</summary>
+    /// <summary>In maintenance every login gets ServerMaintenance. An empty or refused token of a sign-in platform gets that platform's error; else the token's player, made at its first login (an empty guest token makes a new one each time).</summary>
     private LoginResponse Login(Connection connection, LoginRequest request)
     {
+        if (InMaintenance)
+            return new LoginResponse { Error = LoginError.ServerMaintenance };
         if (Refusals.TryGetValue(request.LoginType, out var refusal) && (request.Token == "" || refusedTokens.Contains(request.Token)))
             return new LoginResponse { Error = refusal };
         var key = request.LoginType + " " + request.Token;
