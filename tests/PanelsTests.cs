@@ -59,8 +59,7 @@ public class PanelsTests : EngineTest
         look.RarityTintColor[(ItemRarity)2] = Rare;
         look.RarityTextKey[ItemRarity.Common] = look.RarityTextKey[ItemRarity.Any] = look.RarityTextKey[(ItemRarity)2] = "item_rarity_rare";
         var item = SceneObject("Item", parent);
-        T Part<T>(string name, params Type[] more) =>
-            SceneObject(name, item, true, more).AddComponent(typeof(T)) is T part ? part : default;
+        T Part<T>(string name, params Type[] more) where T : Component => (T)SceneObject(name, item, true, more).AddComponent(typeof(T));
         return item.AddComponent<ItemUI>().SetField("chestRewardsData", look)
             .SetField("itemIcon", Part<Image>("Icon")).SetField("itemName", Part<LELocalize>("Name", typeof(TextMeshProUGUI)))
             .SetField("itemQty", Part<Text>("Qty")).SetField("RarityText", Part<TextMeshProUGUI>("Rarity"))
