@@ -3,10 +3,12 @@
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
+using CommonMessages;
 using LocalizationEditor;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
+using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
 var scene = new GameObject("Scene");
@@ -57,11 +59,64 @@ showOnStart.AddListener(() => questChapter.SetQuestChapter(1));
 showOnStart.AddListener(() => dialog.SetLocalizedDialog(LEKeys.title_social_reauthenticate_google, LEKeys.social_reauthenticate_google));
 Child("ShowOnStart", scene).AddComponent<ActionOnStart>().SetField("action", showOnStart);
 
+// Rewards: an item, and the clan chest preview listing a chest's rewards made from an item
+// template, both filled at start.
+var rewardLook = ScriptableObject.CreateInstance<UI.Shop.ChestRewardsData>();
+rewardLook.RarityTintColor[ItemRarity.Common] = rewardLook.RarityTintColor[ItemRarity.Any] = Color.white;
+ItemUI NewItemUI(GameObject parent)
+{
+    var item = Child("Item", parent);
+    return item.AddComponent<ItemUI>().SetField("chestRewardsData", rewardLook)
+        .SetField("itemIcon", Child("Icon", item, typeof(Image)).GetComponent<Image>())
+        .SetField("itemName", Child("Name", item, typeof(TextMeshProUGUI), typeof(LELocalize)).GetComponent<LELocalize>())
+        .SetField("itemQtyTextMeshProUgui", Child("Qty", item, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>());
+}
+var itemUI = NewItemUI(scene);
+var templates = Child("Templates", scene);
+templates.SetActive(false);
+var clanStyle = ScriptableObject.CreateInstance<ClanEventStyle>();
+clanStyle.TierChestGlow = new[] { Color.white, Color.green };
+var chestPreview = Child("ClanChestPreview", scene);
+var clanChestPreview = chestPreview.AddComponent<ClanChestPreviewUi>()
+    .SetField("itemTemplate", NewItemUI(templates)).SetField("rewardContainer", Child("Rewards", chestPreview).transform)
+    .SetField("TierText", Child("Tier", chestPreview, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>())
+    .SetField("ChestGlow", Child("Glow", chestPreview, typeof(Image)).GetComponent<Image>()).SetField("ClanEventStyle", clanStyle);
+showOnStart.AddListener(() => itemUI.SetItem(new Item { ItemType = ItemType.Chest, ItemId = 2 }));
+showOnStart.AddListener(() => clanChestPreview.Setup(new[]
+{
+    new ShopMessages.ChestRewards { Item = new Item { ItemType = ItemType.Currency, ItemId = 1, ItemQty = 500 } },
+    new ShopMessages.ChestRewards { Item = new Item { ItemType = ItemType.Unit, ItemId = 2, ItemQty = 3 } },
+}, 1));
+
+// The UI event channels; a notice label shows what is raised on notifyPlayer.
+var uiEvents = ScriptableObject.CreateInstance<UIEvents>();
+uiEvents.notifyPlayer = ScriptableObject.CreateInstance<GameEventErrorMessage>();
+var notice = Child("Notice", scene, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>();
+var showNotice = new UnityEventString();
+showNotice.AddListener(message => notice.text = message);
+Child("NotifyPlayerListener", scene).AddComponent<GameEventListenerErrorMessage>()
+    .SetField("gameEvent", uiEvents.notifyPlayer).SetField("response", showNotice);
+
+// The re-authentication dialog, closed until the server refuses a sign-in token; a scene change
+// it raises loads that scene.
+var changeScene = ScriptableObject.CreateInstance<GameEventString>();
+var loadScene = new UnityEventString();
+loadScene.AddListener(SceneManager.LoadScene);
+Child("ChangeSceneListener", scene).AddComponent<GameEventListenerString>()
+    .SetField("gameEvent", changeScene).SetField("response", loadScene);
+var reauthentication = Child("Reauthentication", scene);
+var reauthenticationRoot = Child("Dialog", reauthentication);
+reauthenticationRoot.SetActive(false);
+reauthentication.AddComponent<ConnectPlatformReauthenticationUI>().SetField("root", reauthenticationRoot)
+    .SetField("gameEventChangeScene", changeScene)
+    .SetField("textTitle", Child("Title", reauthenticationRoot, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>())
+    .SetField("textContent", Child("Content", reauthenticationRoot, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>());
+
 // World: the camera, and a villager (its model tilting toward the camera) and a knight, made as
 // the spawner makes them: each is in the characters' runtime set while it is there.
 var characters = ScriptableObject.CreateInstance<CharacterRuntimeDictionary>();
 var nameplates = ScriptableObject.CreateInstance<NameplateRuntimeDictionary>();
-Child("MainCamera", scene, typeof(Camera)).transform.position = new Vector3(0, 5, -10);
+Child("MainCamera", scene, typeof(Camera)).transform.position = new UnityEngine.Vector3(0, 5, -10);
 foreach (var instanceId in new[] { "villager1", "knight1" })
 {
     var character = Child(instanceId, scene).AddComponent<Character>().SetField("instanceId", instanceId).SetField("characters", characters);
