@@ -5,10 +5,12 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
+using CommonMessages;
 using LocalizationEditor;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
+using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
 var scene = new GameObject("Scene");
@@ -59,6 +61,132 @@ showOnStart.AddListener(() => questChapter.SetQuestChapter(1));
 showOnStart.AddListener(() => dialog.SetLocalizedDialog(LEKeys.title_social_reauthenticate_google, LEKeys.social_reauthenticate_google));
 Child("ShowOnStart", scene).AddComponent<ActionOnStart>().SetField("action", showOnStart);
 
+// Rewards: an item, and the clan chest preview listing a chest's rewards made from an item
+// template, both filled at start.
+var rewardLook = ScriptableObject.CreateInstance<UI.Shop.ChestRewardsData>();
+rewardLook.RarityTintColor[ItemRarity.Common] = rewardLook.RarityTintColor[ItemRarity.Any] = Color.white;
+ItemUI NewItemUI(GameObject parent)
+{
+    var item = Child("Item", parent);
+    return item.AddComponent<ItemUI>().SetField("chestRewardsData", rewardLook)
+        .SetField("itemIcon", Child("Icon", item, typeof(Image)).GetComponent<Image>())
+        .SetField("itemName", Child("Name", item, typeof(TextMeshProUGUI), typeof(LELocalize)).GetComponent<LELocalize>())
+        .SetField("itemQtyTextMeshProUgui", Child("Qty", item, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>());
+}
+var itemUI = NewItemUI(scene);
+var templates = Child("Templates", scene);
+templates.SetActive(false);
+var clanStyle = ScriptableObject.CreateInstance<ClanEventStyle>();
+clanStyle.TierChestGlow = new[] { Color.white, Color.green };
+var chestPreview = Child("ClanChestPreview", scene);
+var clanChestPreview = chestPreview.AddComponent<ClanChestPreviewUi>()
+    .SetField("itemTemplate", NewItemUI(templates)).SetField("rewardContainer", Child("Rewards", chestPreview).transform)
+    .SetField("TierText", Child("Tier", chestPreview, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>())
+    .SetField("ChestGlow", Child("Glow", chestPreview, typeof(Image)).GetComponent<Image>()).SetField("ClanEventStyle", clanStyle);
+showOnStart.AddListener(() => itemUI.SetItem(new Item { ItemType = ItemType.Chest, ItemId = 2 }));
+showOnStart.AddListener(() => clanChestPreview.Setup(new[]
+{
+    new ShopMessages.ChestRewards { Item = new Item { ItemType = ItemType.Currency, ItemId = 1, ItemQty = 500 } },
+    new ShopMessages.ChestRewards { Item = new Item { ItemType = ItemType.Unit, ItemId = 2, ItemQty = 3 } },
+}, 1));
+
+// The UI event channels; a notice label shows what is raised on notifyPlayer.
+var uiEvents = ScriptableObject.CreateInstance<UIEvents>();
+uiEvents.notifyPlayer = ScriptableObject.CreateInstance<GameEventErrorMessage>();
+var notice = Child("Notice", scene, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>();
+var showNotice = new UnityEventString();
+showNotice.AddListener(message => notice.text = message);
+Child("NotifyPlayerListener", scene).AddComponent<GameEventListenerErrorMessage>()
+    .SetField("gameEvent", uiEvents.notifyPlayer).SetField("response", showNotice);
+
+// The re-authentication dialog, closed until the server refuses a sign-in token; a scene change
+// it raises loads that scene.
+var changeScene = ScriptableObject.CreateInstance<GameEventString>();
+var loadScene = new UnityEventString();
+loadScene.AddListener(SceneManager.LoadScene);
+Child("ChangeSceneListener", scene).AddComponent<GameEventListenerString>()
+    .SetField("gameEvent", changeScene).SetField("response", loadScene);
+var reauthentication = Child("Reauthentication", scene);
+var reauthenticationRoot = Child("Dialog", reauthentication);
+reauthenticationRoot.SetActive(false);
+reauthentication.AddComponent<ConnectPlatformReauthenticationUI>().SetField("root", reauthenticationRoot)
+    .SetField("gameEventChangeScene", changeScene)
+    .SetField("textTitle", Child("Title", reauthenticationRoot, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>())
+    .SetField("textContent", Child("Content", reauthenticationRoot, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>());
+
+// World: the camera, and a villager (its model tilting toward the camera) and a knight, made as
+// the spawner makes them: each is in the characters' runtime set while it is there.
+var characters = ScriptableObject.CreateInstance<CharacterRuntimeDictionary>();
+var nameplates = ScriptableObject.CreateInstance<NameplateRuntimeDictionary>();
+Child("MainCamera", scene, typeof(Camera)).transform.position = new UnityEngine.Vector3(0, 5, -10);
+foreach (var instanceId in new[] { "villager1", "knight1" })
+{
+    var character = Child(instanceId, scene).AddComponent<Character>().SetField("instanceId", instanceId).SetField("characters", characters);
+    Child("Model", character.gameObject, typeof(Mr.Fork.TiltToLookAtCamera));
+}
+
+// Hero panel: the game player's hero with its level and gear, the hero as a unit, and the portrait.
+var hero = Child("Hero", scene);
+var heroInfo = Child("Info", hero);
+heroInfo.AddComponent<HeroInfoUI>()
+    .SetField("heroName", Child("Name", heroInfo, typeof(TextMeshProUGUI), typeof(LELocalize)).GetComponent<LELocalize>())
+    .SetField("heroLevel", Child("Level", heroInfo, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>())
+    .SetField("gearIcons", new[] { Child("Gear", heroInfo, typeof(Image)).GetComponent<Image>() });
+var heroUnit = Child("Unit", hero);
+heroUnit.AddComponent<UnitUI>()
+    .SetField("portrait", Child("Portrait", heroUnit, typeof(Image)).GetComponent<Image>())
+    .SetField("unitName", Child("Name", heroUnit, typeof(TextMeshProUGUI), typeof(LELocalize)).GetComponent<LELocalize>())
+    .SetField("unitLevel", Child("Level", heroUnit, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>());
+var heroPortrait = Child("Portrait", hero, typeof(HeroPortraitUI), typeof(Image));
+heroPortrait.GetComponent<HeroPortraitUI>().SetField("portrait", heroPortrait.GetComponent<Image>());
+hero.AddComponent<GameHeroUI>();
+
+// Nameplates: a template for each kind of character, under an inactive holder, and the manager.
+var nameplateTemplates = Child("NameplateTemplates", scene);
+nameplateTemplates.SetActive(false);
+GameObject NameplateTemplate(string name)
+{
+    var plate = Child(name, nameplateTemplates);
+    plate.AddComponent<NameplateUI>().SetField("nameplates", nameplates)
+        .SetField("nameText", Child("Name", plate, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>())
+        .SetField("levelText", Child("Level", plate, typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>());
+    return plate;
+}
+var nameplateManager = Child("Nameplates", scene).AddComponent<NameplateUIManager>()
+    .SetField("characters", characters).SetField("nameplates", nameplates)
+    .SetField("UINameplateNPCPoolTemplate", NameplateTemplate("NpcNameplate"))
+    .SetField("UINameplateVillagerPoolTemplate", NameplateTemplate("VillagerNameplate"))
+    .SetField("UINameplatePlayerPoolTemplate", NameplateTemplate("GamePlayerNameplate"))
+    .SetField("UINameplatePoolTemplate", NameplateTemplate("PlayerNameplate"));
+
+// Battle health: a slider for each side, its fill turning from green to red below a quarter, and
+// the unit bar template under an inactive holder.
+var battleHealth = Child("BattleHealth", scene);
+Slider HealthSlider(string name, GameObject parent)
+{
+    var slider = Child(name, parent, typeof(Slider)).GetComponent<Slider>();
+    slider.fillRect = (RectTransform)Child("Fill", slider.gameObject, typeof(RectTransform), typeof(Image)).transform;
+    return slider;
+}
+var barTemplates = Child("BarTemplates", battleHealth);
+barTemplates.SetActive(false);
+var barTemplate = Child("UnitBar", barTemplates);
+barTemplate.AddComponent<BattleUnitHealthBar>().SetField("healthSlider", HealthSlider("Slider", barTemplate));
+battleHealth.AddComponent<BattleHealthUIManager>()
+    .SetField("playerHealthSlider", HealthSlider("PlayerHealth", battleHealth)).SetField("enemyHealthSlider", HealthSlider("EnemyHealth", battleHealth))
+    .SetField("maxHealthColor", Color.green).SetField("minHealthColor", Color.red)
+    .SetField("battleHealthBarTemplate", barTemplate).SetField("characters", characters);
+
+// Villager portrait; at start the world's spawner registers the villager and shows its nameplate
+// and portrait.
+var villagerPortrait = Child("VillagerPortrait", scene).AddComponent<VillagerPortrait>().SetField("characters", characters);
+villagerPortrait.SetField("villageHolder", Child("Holder", villagerPortrait.gameObject).transform);
+var spawnOnStart = new UnityEvent();
+spawnOnStart.AddListener(() => PlayerData.Add("villager1", "npc1", 2, LootMessages.CrewType.Villager));
+spawnOnStart.AddListener(() => nameplateManager.OnCharacterSpawned("villager1"));
+spawnOnStart.AddListener(() => villagerPortrait.RenderVillager("villager1"));
+Child("SpawnOnStart", scene).AddComponent<ActionOnStart>().SetField("action", spawnOnStart);
+
 // Chat: the HUD with the newest world messages, and the chat panel with its input field and the
 // list's content and row prefabs (another player's row and the game player's own).
 var prefabs = Child("Prefabs", scene);
@@ -88,6 +216,8 @@ chatPanel.SetField("ChatMessages", chatRows).SetField("inputField", chatInput);
 
 scene.SetActive(true);
 GameData.Instance.OnGamePlayerChanged.AddListener(id => gamePlayerLabel.text = "Game player " + PlayerData.Get(id).Name + " (" + id + ")");
+// As the server's host, the battle is fed once the game is logged in: the knight spawns and is hit.
+GameData.Instance.OnGamePlayerChanged.AddListener(id => { server.SpawnUnit("knight1", 100, true); server.DamageUnit("knight1", 70); });
 
 var input = new BlockingCollection<string>();
 var sent = new List<string>();
@@ -111,9 +241,9 @@ while (!input.IsCompleted)
     }
     Thread.Sleep((int)(StandInHostLoop.FrameTime * 1000));
 }
-// Lets a login still under way finish and the sent lines come back into the chat at the same
-// frame rate, then runs the last frames.
+// Lets a login still under way finish and the sent lines come back into the chat at the same frame
+// rate, then runs the last frames at that rate too, so the updates that the login brings arrive.
 StandInHostLoop.StepUntil(() => GameData.Instance.GamePlayerId != "" && sent.All(line => chatRows.Data.Any(entry => entry.Data.Message == line)),
     300, (int)(StandInHostLoop.FrameTime * 1000));
-StandInHostLoop.Step(30);
+StandInHostLoop.StepUntil(() => false, 30, (int)(StandInHostLoop.FrameTime * 1000));
 Console.Write(StandInHostLoop.DumpScene());
