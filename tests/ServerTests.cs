@@ -157,7 +157,8 @@ public class ServerTests : EngineTest, IDisposable
         var bobServer = Connect("bob");
         var alice = new FriendsSystem(aliceServer.GetPlayerServer(), aliceServer.GetWorldServer(), new SocialSystem());
         var bob = new FriendsSystem(bobServer.GetPlayerServer(), bobServer.GetWorldServer(), new SocialSystem());
-        var aliceId = PlayerId(aliceServer);
+        var alicePlayer = Await(aliceServer.GetPlayerServer().RequestInitPlayerData()).PlayerCrewInfo;
+        var aliceId = alicePlayer.PlayerId;
         var bobId = PlayerId(bobServer);
 
         var found = Done<Dictionary<string, SocialDataHolder>>((loading, done) => alice.SearchPlayerByName("PLAYER", loading, done));
@@ -165,7 +166,7 @@ public class ServerTests : EngineTest, IDisposable
         Done((loading, done) => alice.AddFriend(bobId, loading, done));
         var pending = Done<Dictionary<string, SocialDataHolder>>((loading, done) => bob.RetrievePendingFriendsRequestsList(loading, done));
         Assert.Equal(new[] { aliceId }, pending.Keys);
-        Assert.Equal(("Player1", 1), (pending[aliceId].PlayerData.Name, pending[aliceId].PlayerData.Level));
+        Assert.Equal((alicePlayer.PlayerName, 1), (pending[aliceId].PlayerData.Name, pending[aliceId].PlayerData.Level));
         Assert.False(Done<bool>((loading, done) => bob.RetrieveDataIfPersonIsFriend(aliceId, loading, (isFriend, entry) => done(isFriend))));
         Done((loading, done) => bob.AcceptFriendRequest(pending[aliceId].Entry.UserId, loading, done));
 

@@ -144,7 +144,7 @@ public sealed class StandInServer : IDisposable
                 new Thread(() => Serve(connection)) { IsBackground = true, Name = "StandInServer client" }.Start();
             }
         }
-        catch (SocketException)
+        catch (Exception e) when (e is SocketException || e is ObjectDisposedException || e is InvalidOperationException)
         {
             // Stopped.
         }
