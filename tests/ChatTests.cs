@@ -15,7 +15,6 @@ public class ChatTests : EngineTest, IDisposable
         server.Dispose();
     }
 
-    private static void StepUntil(Func<bool> condition) => Assert.True(StandInHostLoop.StepUntil(condition, 1000, 1));
 
     /// <summary>Another player on its own connection, logged in before the scene under test starts; its id.</summary>
     private string OtherPlayer(out IChatServer chat)

@@ -17,6 +17,9 @@ public abstract class EngineTest : IDisposable
         StandInHostLoop.Reset();
     }
 
+    /// <summary>Steps the engine, a millisecond apart, until the condition holds (replies from the server stand-in take real time).</summary>
+    protected static void StepUntil(Func<bool> condition) => Assert.True(StandInHostLoop.StepUntil(condition, 1000, 1));
+
     /// <summary>An inactive root to build a scene under; activate it once its fields are set.</summary>
     protected static GameObject Scene() => SceneObject("Scene", null, false);
 

@@ -203,7 +203,6 @@ public class PanelsTests : EngineTest
         return dialog;
     }
 
-    private static void StepUntil(Func<bool> condition) => Assert.True(StandInHostLoop.StepUntil(condition, 1000, 1));
 
     [Theory]
     [InlineData("FacebookAccessToken", "Sign in to Facebook", "Your Facebook session")]

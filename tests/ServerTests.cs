@@ -42,7 +42,6 @@ public class ServerTests : EngineTest, IDisposable
         return values[0];
     }
 
-    private static void StepUntil(Func<bool> condition) => Assert.True(StandInHostLoop.StepUntil(condition, 1000, 1));
 
     /// <summary>The player the connection is logged in as; once this answers, the login has been handled.</summary>
     private static string PlayerId(GameServer gameServer) =>

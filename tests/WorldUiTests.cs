@@ -213,7 +213,6 @@ public class WorldUiTests : EngineTest, System.IDisposable
         return (manager, player, enemy);
     }
 
-    private static void StepUntil(System.Func<bool> condition) => Assert.True(StandInHostLoop.StepUntil(condition, 1000, 1));
 
     private static string[] Bars(BattleHealthUIManager manager) => manager.GetComponentsInChildren<BattleUnitHealthBar>()
         .Select(bar => bar.GetComponentInChildren<Slider>()).Select(s => s.value + "/" + s.maxValue + " " + Fill(s)).ToArray();
