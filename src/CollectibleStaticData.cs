@@ -142,6 +142,7 @@ public class CollectibleStaticData
     public static void InitializeWithServerData(MapField<int, CollectibleMessages.CollectibleStaticData> data)
 	{
 		idToCollectibleMessages.Clear();
+		categoryToIds.Clear();
 
 		foreach (var pair in data)
 		{

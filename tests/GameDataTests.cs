@@ -46,6 +46,14 @@ public class GameDataTests : EngineTest
         });
         Assert.Equal(new[] { "shore", "treasure" }, CollectibleStaticData.Get(2).Tags);
         Assert.Equal(new[] { 1, 2 }, CollectibleStaticData.GetAllAvailableInCategory("shore"));
+
+        CollectibleStaticData.InitializeWithServerData(new MapField<int, CollectibleMessages.CollectibleStaticData>
+        {
+            { 1, new CollectibleMessages.CollectibleStaticData { Tags = { "shore" } } },
+            { 2, new CollectibleMessages.CollectibleStaticData { Tags = { "treasure" } } },
+        });
+        Assert.Equal(new[] { 1 }, CollectibleStaticData.GetAllAvailableInCategory("shore"));
+        Assert.Equal(new[] { 2 }, CollectibleStaticData.GetAllAvailableInCategory("treasure"));
     }
 
     [Fact]

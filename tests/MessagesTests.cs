@@ -29,7 +29,7 @@ public class MessagesTests
             {
                 var message = (IMessage)Activator.CreateInstance(type.ClrType);
                 Assert.Same(type, message.Descriptor);
-                Assert.NotNull(type.Parser.ParseFrom(message.ToByteArray()).ToString());
+                Assert.Equal(message, type.Parser.ParseFrom(message.ToByteArray()));
             }
         }
     }

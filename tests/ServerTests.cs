@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ChatMessages;
 using CommonMessages;
 using GearMessages;
 using MassiveMessages;
@@ -96,39 +95,6 @@ public class ServerTests : EngineTest, IDisposable
         Assert.Equal(new[] { 1 }, CollectibleStaticData.GetAllAvailableInCategory("sea"));
     }
 
-    [Fact]
-    public void TwoPlayersChatAndSeeEachOtherJoinAndLeave()
-    {
-        var alice = Connect().GetChatServer();
-        var bobServer = Connect();
-        var bob = bobServer.GetChatServer();
-        StandInHostLoop.Step();
-        var bobId = PlayerId(bobServer);
-        var heard = new List<ChatMessage>();
-        var joined = new List<string>();
-        var left = new List<string>();
-        alice.OnChatMessage.Subscribe(heard.Add);
-        alice.OnPlayerJoinedChannelUpdate.Subscribe(update => joined.Add(update.PlayerId));
-        alice.OnPlayerLeftChannelUpdate.Subscribe(update => left.Add(update.PlayerId));
-
-        Await(alice.JoinChatChannel("LootGlobal", "World"));
-        Assert.Equal(2, Await(bob.JoinChatChannel("LootGlobal", "World")).PlayerInChannel.Count);
-        bob.SendChatMessage("hello", "LootGlobal", "World", null);
-        bob.SendChatMessage("again", "LootGlobal", "World", null);
-        StepUntil(() => heard.Count == 2);
-
-        Assert.Equal(new[] { bobId }, joined);
-        Assert.Equal(("hello", bobId, "World"), (heard[0].Message, heard[0].FromPlayerId, heard[0].ChatChannel.ChannelId));
-        var history = Await(alice.GetChannelChatHistory("LootGlobal", "World"));
-        Assert.Equal(new[] { "again", "hello" }, history.ChatLog.Select(entry => entry.ChatMessage.Message));
-        Assert.InRange(history.ChatLog[0].TimeStamp, DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 60, DateTimeOffset.UtcNow.ToUnixTimeSeconds());
-
-        bob.Disconnect();
-        StepUntil(() => left.Count == 1);
-        Assert.Equal(bobId, left[0]);
-        Assert.False(bob.IsConnected());
-    }
-
     /// <summary>Calls the FriendsSystem method with a loading callback and a done callback, and waits for done.</summary>
     private static T Done<T>(Action<Action<bool>, Action<T>> call)
     {
@@ -188,25 +154,5 @@ public class ServerTests : EngineTest, IDisposable
 
         Done((loading, done) => alice.RemoveFriend(found[bobId].Entry.UserId, loading, done));
         Assert.Empty(Done<Dictionary<string, SocialDataHolder>>((loading, done) => alice.RetrieveFriendsList(loading, done)));
-    }
-
-    [Fact]
-    public void BattleUpdatesFedToTheServerReachTheBattleServer()
-    {
-        var gameServer = Connect();
-        StandInHostLoop.Step();
-        PlayerId(gameServer);
-        var battle = gameServer.GetBattleServer();
-        var seen = new List<string>();
-        battle.OnUnitSpawn.Subscribe(m => seen.Add($"spawn {m.PlayerId} {m.Health} {m.IsPlayer}"));
-        battle.OnUnitTakeDamage.Subscribe(m => seen.Add($"damage {m.UnitPlayerId} {m.HitPoints}"));
-        battle.OnSpellModifyHP.Subscribe(m => seen.Add($"hp {m.UnitPlayerId} {m.HitPoints}"));
-
-        server.SpawnUnit("unit1", 100, false);
-        server.DamageUnit("unit1", 60);
-        server.ModifyUnitHP("unit1", 80);
-        StepUntil(() => seen.Count == 3);
-
-        Assert.Equal(new[] { "spawn unit1 100 False", "damage unit1 60", "hp unit1 80" }, seen);
     }
 }

@@ -38,10 +38,10 @@ public sealed class StandInServer : IDisposable
     private readonly Dictionary<(string, string), Channel> channels = new Dictionary<(string, string), Channel>();
     private readonly Dictionary<int, CollectibleMessages.CollectibleStaticData> collectibles = new Dictionary<int, CollectibleMessages.CollectibleStaticData>();
 
-    /// <summary>Listens on the loopback port; 0 picks a free one, which Port then tells.</summary>
-    public StandInServer(int port = 0)
+    /// <summary>Listens on a free loopback port, which Port then tells.</summary>
+    public StandInServer()
     {
-        listener = new TcpListener(IPAddress.Loopback, port);
+        listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
         Port = ((IPEndPoint)listener.LocalEndpoint).Port;
         new Thread(Accept) { IsBackground = true, Name = "StandInServer" }.Start();
