@@ -28,21 +28,15 @@ namespace UniRx
         public IDisposable Subscribe(System.IObserver<T> observer) => source.Subscribe(observer);
     }
 
-    public class Subject<T> : IObservable<T>, System.IObserver<T>, IDisposable
+    public class Subject<T> : IObservable<T>
     {
         private readonly System.Reactive.Subjects.Subject<T> subject = new System.Reactive.Subjects.Subject<T>();
 
-        public bool HasObservers => subject.HasObservers;
-
         public void OnNext(T value) => subject.OnNext(value);
-
-        public void OnError(Exception error) => subject.OnError(error);
 
         public void OnCompleted() => subject.OnCompleted();
 
         public IDisposable Subscribe(System.IObserver<T> observer) => subject.Subscribe(observer);
-
-        public void Dispose() => subject.Dispose();
     }
 
     public sealed class CompositeDisposable : ICollection<IDisposable>, IDisposable

@@ -44,7 +44,6 @@ namespace frame8.Logic.Misc.Visual.UI.ScrollRectItemsAdapter
     {
         protected TParams _Params;
         private List<TItemViewsHolder> viewsHolders = new List<TItemViewsHolder>();
-        private int scrolledToItemIndex;
 
         public void Init(TParams parameters)
         {
@@ -86,7 +85,6 @@ namespace frame8.Logic.Misc.Visual.UI.ScrollRectItemsAdapter
 
         public void ScrollTo(int itemIndex, float normalizedOffsetFromViewportStart = 0, float normalizedPositionOfItemPivotToUse = 0)
         {
-            scrolledToItemIndex = itemIndex;
         }
 
         /// <summary>Updates every holder's views from its item again.</summary>

@@ -1,7 +1,5 @@
 // Stand-in for the Unity engine's UI package (UnityEngine.UI): the components keep what the
 // scripts set on them; nothing is drawn. The scene dump shows their texts and values.
-using UnityEngine.Events;
-
 namespace UnityEngine.UI
 {
     public abstract class Graphic : MonoBehaviour
@@ -27,7 +25,6 @@ namespace UnityEngine.UI
 
     public class Button : MonoBehaviour
     {
-        public UnityEvent onClick = new UnityEvent();
     }
 
     public class Slider : MonoBehaviour

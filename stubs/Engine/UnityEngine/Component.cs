@@ -60,8 +60,6 @@ namespace UnityEngine
             return coroutine;
         }
 
-        public void StopAllCoroutines() => coroutines.Clear();
-
         internal override void DestroyNow()
         {
             Lifecycle.Disable(this);

@@ -1,32 +1,22 @@
-// Stand-in for the Unity engine: logging, saved preferences, time, scenes and the script
-// attributes.
+// Stand-in for the Unity engine: logging, saved preferences, scenes and the script attributes.
 using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum LogType { Error, Assert, Warning, Log, Exception }
+    public enum LogType { Error, Exception }
 
     public static class Application
     {
-        public delegate void LogCallback(string condition, string stackTrace, LogType type);
-
-        public static event LogCallback logMessageReceived;
-
         internal static void Log(LogType type, object message, Object context)
         {
             string text = message?.ToString() ?? "Null";
             Console.Error.WriteLine(context == null ? $"[{type}] {text}" : $"[{type}] {text} ({context.name})");
-            logMessageReceived?.Invoke(text, "", type);
         }
     }
 
     public static class Debug
     {
-        public static void Log(object message, Object context = null) => Application.Log(LogType.Log, message, context);
-
-        public static void LogWarning(object message, Object context = null) => Application.Log(LogType.Warning, message, context);
-
         public static void LogError(object message, Object context = null) => Application.Log(LogType.Error, message, context);
 
         public static void LogException(Exception exception, Object context = null) => Application.Log(LogType.Exception, exception, context);
@@ -49,15 +39,6 @@ namespace UnityEngine
         public static void Save() { }
     }
 
-    public static class Time
-    {
-        public static float time { get; internal set; }
-
-        public static float deltaTime { get; internal set; }
-
-        public static int frameCount { get; internal set; }
-    }
-
     public class SerializeField : Attribute { }
 
     public class HideInInspector : Attribute { }
@@ -65,25 +46,15 @@ namespace UnityEngine
     public class CreateAssetMenuAttribute : Attribute
     {
         public string menuName { get; set; }
-        public string fileName { get; set; }
     }
 }
 
 namespace UnityEngine.SceneManagement
 {
-    public struct Scene
-    {
-        public string name { get; internal set; }
-    }
-
-    /// <summary>Scenes are not written; loading one only records it as the active scene.</summary>
+    /// <summary>Scenes are not written; loading one does nothing.</summary>
     public static class SceneManager
     {
-        private static Scene active;
-
-        public static void LoadScene(string sceneName) => active = new Scene { name = sceneName };
-
-        public static Scene GetActiveScene() => active;
+        public static void LoadScene(string sceneName) { }
     }
 }
 

@@ -11,8 +11,6 @@ namespace UnityEngine
         internal readonly List<IDisposable> disposeOnDestroy = new List<IDisposable>();
         private bool active = true;
 
-        public GameObject() : this("New Game Object") { }
-
         public GameObject(string name, params Type[] components)
         {
             this.name = name;
@@ -24,8 +22,6 @@ namespace UnityEngine
         }
 
         public Transform transform { get; private set; }
-
-        public GameObject gameObject => this;
 
         public bool activeSelf => active;
 

@@ -11,12 +11,10 @@ namespace UnityEngine
         internal readonly List<Transform> children = new List<Transform>();
         [SerializeField] private Vector3 m_LocalPosition;
         [SerializeField] private Quaternion m_LocalRotation = Quaternion.identity;
-        [SerializeField] private Vector3 m_LocalScale = Vector3.one;
 
         public Transform parent
         {
             get => parentTransform;
-            set => SetParent(value);
         }
 
         public int childCount => children.Count;
@@ -26,10 +24,6 @@ namespace UnityEngine
         public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
 
         public Vector3 localPosition { get => m_LocalPosition; set => m_LocalPosition = value; }
-
-        public Quaternion localRotation { get => m_LocalRotation; set => m_LocalRotation = value; }
-
-        public Vector3 localScale { get => m_LocalScale; set => m_LocalScale = value; }
 
         public Quaternion rotation
         {
@@ -42,8 +36,6 @@ namespace UnityEngine
             get => parentTransform == null ? m_LocalPosition : parentTransform.position + parentTransform.rotation * m_LocalPosition;
             set => m_LocalPosition = parentTransform == null ? value : Quaternion.Inverse(parentTransform.rotation) * (value - parentTransform.position);
         }
-
-        public void SetParent(Transform parent) => SetParent(parent, true);
 
         public void SetParent(Transform parent, bool worldPositionStays)
         {
@@ -72,8 +64,6 @@ namespace UnityEngine
     public class RectTransform : Transform
     {
         [SerializeField] private Vector2 m_SizeDelta = new Vector2(100, 100);
-
-        public Vector2 sizeDelta { get => m_SizeDelta; set => m_SizeDelta = value; }
 
         public Rect rect => new Rect(-m_SizeDelta.x / 2, -m_SizeDelta.y / 2, m_SizeDelta.x, m_SizeDelta.y);
     }
