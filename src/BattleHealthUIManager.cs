@@ -154,10 +154,12 @@ public class BattleHealthUIManager : MonoBehaviour
 
     private void OnEnable()
     {
-        // Zeroing the range also clamps the slider value to 0, so the totals rebuild from spawns
-        // after each enable.
+        // Zeroing the range also clamps the slider value to 0, so the totals and the health
+        // entries rebuild from spawns after each enable.
         this.playerHealthSlider.maxValue = this.playerHealthSlider.minValue = 0;
         this.enemyHealthSlider.maxValue = this.enemyHealthSlider.minValue = 0;
+        this.unitHealthMap.Clear();
+        this.isPlayerMap.Clear();
 
         this.battleServer = GameServer.Instance.GetBattleServer();
         if (null == this.battleServer)

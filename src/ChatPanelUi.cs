@@ -25,6 +25,7 @@ public class ChatPanelUi : MonoBehaviour
     protected string channelType;
     protected string channelName;
     protected IChatServer chatServer;
+    private IDisposable refreshTimeStampTimer;
 
     protected void Start()
     {
@@ -53,9 +54,10 @@ public class ChatPanelUi : MonoBehaviour
     private void DoRefreshTimeStamp()
     {
         // Updates relative timestamps once a minute, and only for the rows that are visible. Each
-        // successful join starts another timer.
+        // successful join replaces the timer of the one before.
         var timer = Observable.Interval(TimeSpan.FromSeconds(60));
-        timer.Subscribe(_ =>
+        refreshTimeStampTimer?.Dispose();
+        refreshTimeStampTimer = timer.Subscribe(_ =>
         {
             for (var i = 0; i < ChatMessageList.VisibleItemsCount; ++i)
             {
@@ -115,6 +117,8 @@ public class ChatPanelUi : MonoBehaviour
                 {
                     DoRefreshTimeStamp();
                 }
+                // The reply lists everyone in the channel now, so ids from an earlier join go.
+                ChatMessages.PlayersIdsInChannel.Clear();
                 for (var i = 0; i < joinChatChannelResponse.PlayerInChannel.Count; i++)
                 {
                     string playerId = joinChatChannelResponse.PlayerInChannel[i];

@@ -171,6 +171,7 @@ public class CollectibleStaticData
     public static void Initialize()
     {
         idToCollectibleData.Clear();
+        collectiblesCategoryData.Clear();
 
         // Local data.
         List<GDEcollectible_clientData> collectibleClientData = GDEDataManager.GetAllItems<GDEcollectible_clientData>();

@@ -240,7 +240,7 @@ public class WorldUiTests : EngineTest, System.IDisposable
     }
 
     [Fact]
-    public void BattleFillColourChangesOnlyBelowTheThresholdAndDespawnRemovesOnlyTheBar()
+    public void BattleFillColourChangesOnlyBelowTheThresholdDespawnRemovesOnlyTheBarAndANewBattleStartsAfresh()
     {
         var characters = ScriptableObject.CreateInstance<CharacterRuntimeDictionary>();
         var (manager, player, _) = BattleHealth(characters);
@@ -260,6 +260,12 @@ public class WorldUiTests : EngineTest, System.IDisposable
         server.ModifyUnitHP("knight", 60);
         StepUntil(() => player.value == 60);
         Assert.Equal(100, player.maxValue);
+
+        manager.enabled = false;
+        manager.enabled = true;
+        server.SpawnUnit("knight", 50, true);
+        StepUntil(() => Bars(manager).Length == 1);
+        Assert.Equal((50f, 50f), (player.maxValue, player.value));
     }
 
     [Fact]
